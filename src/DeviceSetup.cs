@@ -389,7 +389,7 @@ namespace LaserReceiverControlPanel
 
         private void dgvControllerConfig_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 8)  // Controller Type field has changed.
+            if (e.ColumnIndex == 9)  // Controller Type field has changed.
             {
                 if (e.RowIndex >= 0)
                 {

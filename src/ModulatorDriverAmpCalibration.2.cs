@@ -113,7 +113,7 @@ namespace LaserReceiverControlPanel
             YQVG2PotMax = modulatorDriverAmp.DriverAmpSettings["YQ G2"].ActualMaxPotSetting;
             // The device holds the power adjustment as an integer in hundredths. A reading of 250
             // shows as 2.5.
-            PowerAdjustment = modulatorDriverAmp.ActualYYLabsPowerAdjustment / 100d;
+            PowerAdjustment = modulatorDriverAmp.ActualRaltaVioPowerAdjustment / 100d;
         }
         #endregion        
         #endregion
@@ -414,7 +414,7 @@ namespace LaserReceiverControlPanel
 
             // This converts back to hundredths, and the cast truncates instead of rounding. A
             // value of 2.567 becomes 256.
-            modulatorDriverAmp.DesiredYYLabsPowerAdjustment = (int)(diPowerAdjustment.Value * 100.0d);
+            modulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)(diPowerAdjustment.Value * 100.0d);
 
             // This clears the flag in the same way as the constructor, so the next wait on it
             // lasts until a fresh read of the device.

@@ -281,7 +281,7 @@ namespace LaserReceiverControlPanel
                     {
                         modulator.CalibrationCompleted(e.Status);
                     }
-                    dgvStatus.Rows.Add(((ControllerBaseBase)controller).DeviceName, "Information", e.Message);
+                    dgvStatus.Rows.Add(((ControllerBase)controller).DeviceName, "Information", e.Message);
                 }
             }
             else
@@ -292,7 +292,7 @@ namespace LaserReceiverControlPanel
                 tsslWarningBox.Visible = true;
 
                 if (!string.IsNullOrEmpty(e.Message))
-                    dgvStatus.Rows.Add(((ControllerBaseBase)controller).DeviceName, "Information", e.Message);
+                    dgvStatus.Rows.Add(((ControllerBase)controller).DeviceName, "Information", e.Message);
             }
         }
 

@@ -8,13 +8,13 @@ namespace LaserReceiverControlPanel
 {
     public class ucController5110Y_1 : ucControllerLaser
     {
-        protected ucYYModulator_1 modulator;
+        protected ucYYModulator modulator;
 
-        public Laser_ReceiverAPI.LaserController5110Y_1 Controller
+        public Laser_ReceiverAPI.LaserController5110Y Controller
         {
             get
             {
-                return (Laser_ReceiverAPI.LaserController5110Y_1)this.controller;
+                return (Laser_ReceiverAPI.LaserController5110Y)this.controller;
             }
         }
 
@@ -28,7 +28,7 @@ namespace LaserReceiverControlPanel
             //Set number of lasers
             numberOfLasers = Convert.ToByte(this.config.Tables["ControllerType"].Rows.Find(this.controllerType)["MaxLasers"]);
 
-            controller = new LaserController5110Y_1(name, controllerType, macAddress, ipAddress, numberOfLasers, "", false);
+            controller = new LaserController5110Y(name, controllerType, macAddress, ipAddress, numberOfLasers, "", false);
 
             this.pnlController.Controls.Add(this.ssMain);
 
@@ -200,7 +200,7 @@ namespace LaserReceiverControlPanel
 
         public void AddModulator(bool enabled)
         {
-            modulator = new ucYYModulator_1(Controller, config);
+            modulator = new ucYYModulator(Controller, config);
 
             int width = pnlController.Width / 2;
             int height = (pnlController.Height - 135) / 2;
@@ -211,7 +211,7 @@ namespace LaserReceiverControlPanel
             //Remove modulators
             foreach (System.Windows.Forms.Control c in this.pnlController.Controls)
             {
-                if (c.GetType() == typeof(ucYYModulator_1))
+                if (c.GetType() == typeof(ucYYModulator))
                 {
                     this.pnlController.Controls.RemoveByKey(c.Name);
                 }

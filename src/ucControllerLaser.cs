@@ -505,7 +505,6 @@ namespace LaserReceiverControlPanel
         protected override void ControllerStatusUpdate(object sender, Laser_ReceiverAPI.ControllerStatusEventArgs e)
         {
             base.ControllerStatusUpdate(sender, e);
-            statusBarControllerStatus.Text = e.Message;
             if (e.Status == ControllerStatus.disconnecting)
             {
                 foreach (ucLaser ucL in laserControls.Values)

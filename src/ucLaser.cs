@@ -420,7 +420,7 @@ namespace LaserReceiverControlPanel
                     break;
                 // This command resets the slider offset to zero and puts the whole desired fine
                 // tune into iiFineTune, clamped to that input's range.
-                case lasercommands.gridspacing:
+                case lasercommands.FineTuneFrequency:
                     sldrFineTune.Value = 0;
                     if (Laser.DesiredFineTuneFrequency > this.iiFineTune.MaxValue)
                         this.iiFineTune.Value = (int)this.iiFineTune.MaxValue;

@@ -55,7 +55,7 @@ namespace LaserReceiverControlPanel
                 double opticalPower = (10 * Math.Log10(Math.Abs(ModulatorBiasControl.ActualPDInputPower) / 0.9));
                 // The adjustment is in hundredths, so 250 adds 2.5. Only the displayed value uses
                 // it. The high and low warnings below test the unadjusted opticalPower.
-                double adjustedPower = opticalPower + (LaserController.ModulatorDriverAmp.ActualYYLabsPowerAdjustment / 100.0);
+                double adjustedPower = opticalPower + (LaserController.ModulatorDriverAmp.ActualRaltaVioPowerAdjustment / 100.0);
 
                 lblXPDPower.BackColor = Color.Transparent;
                 // Clear the previous warning first so a stale balloon or colour does not persist
