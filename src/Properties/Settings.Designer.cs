@@ -66,5 +66,23 @@ namespace LaserReceiverControlPanel.Properties {
                 return ((bool)(this["AdvancedView"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("8523")]
+        public int ServicePort {
+            get {
+                return ((int)(this["ServicePort"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("8524")]
+        public int ServiceBasicPort {
+            get {
+                return ((int)(this["ServiceBasicPort"]));
+            }
+        }
     }
 }
