@@ -138,10 +138,31 @@ namespace DevComponents.DotNetBar.Controls
 
         public eDotNetBarStyle Style { get; set; }
 
+        /// <summary>
+        /// In the radio button style a check box clears the other radio-style check boxes in its
+        /// container when it is checked, and a click does not uncheck it.
+        /// </summary>
+        public eCheckBoxStyle CheckBoxStyle { get; set; }
+
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            Checked = !Checked;
+            if (CheckBoxStyle == eCheckBoxStyle.RadioButton)
+                Checked = true;
+            else
+                Checked = !Checked;
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            if (Checked && CheckBoxStyle == eCheckBoxStyle.RadioButton && Parent != null)
+                foreach (Control sibling in Parent.Controls)
+                {
+                    CheckBoxX other = sibling as CheckBoxX;
+                    if (other != null && other != this && other.CheckBoxStyle == eCheckBoxStyle.RadioButton)
+                        other.Checked = false;
+                }
+            base.OnCheckedChanged(e);
         }
     }
 

@@ -62,6 +62,12 @@ namespace DevComponents.DotNetBar
         BlueOrb
     }
 
+    public enum eCheckBoxStyle
+    {
+        CheckBox,
+        RadioButton
+    }
+
     public enum eStyleTextAlignment
     {
         Near,
