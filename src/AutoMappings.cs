@@ -143,30 +143,30 @@ namespace LaserReceiverControlPanel
             {
                 get
                 {
-                    // Only gt1000 gives slope ls; every other size gives gs, including any size
+                    // Only gt500 gives slope ls; every other size gives gs, including any size
                     // other than lt500.
-                    return xi != signalsize.gt1000 ? slope.gs : slope.ls;
+                    return xi != signalsize.gt500 ? slope.gs : slope.ls;
                 }
             }
             public slope xqslope
             {
                 get
                 {
-                    return xq != signalsize.gt1000 ? slope.gs : slope.ls;
+                    return xq != signalsize.gt500 ? slope.gs : slope.ls;
                 }
             }
             public slope yislope
             {
                 get
                 {
-                    return yi != signalsize.gt1000 ? slope.gs : slope.ls;
+                    return yi != signalsize.gt500 ? slope.gs : slope.ls;
                 }
             }
             public slope yqslope
             {
                 get
                 {
-                    return yq != signalsize.gt1000 ? slope.gs : slope.ls;
+                    return yq != signalsize.gt500 ? slope.gs : slope.ls;
                 }
             }
         }
@@ -182,14 +182,14 @@ namespace LaserReceiverControlPanel
             var autoMappingSettings = new SerializableDictionary<ulong, AutoMappings>();
 
             // Bit 0 of i sets xi, bit 1 sets xq, bit 2 sets yi and bit 3 sets yq; a set bit means
-            // gt1000. For example, i = 5 (binary 0101) makes xi and yi gt1000 and makes xq and yq
+            // gt500. For example, i = 5 (binary 0101) makes xi and yi gt500 and makes xq and yq
             // lt500.
             for (int i = 0; i < 16; i++)
             {
-                bits[i] = new signalsizebits((i & (1 << 0)) > 0 ? signalsize.gt1000 : signalsize.lt500,
-                    (i & (1 << 1)) > 0 ? signalsize.gt1000 : signalsize.lt500,
-                    (i & (1 << 2)) > 0 ? signalsize.gt1000 : signalsize.lt500,
-                    (i & (1 << 3)) > 0 ? signalsize.gt1000 : signalsize.lt500);
+                bits[i] = new signalsizebits((i & (1 << 0)) > 0 ? signalsize.gt500 : signalsize.lt500,
+                    (i & (1 << 1)) > 0 ? signalsize.gt500 : signalsize.lt500,
+                    (i & (1 << 2)) > 0 ? signalsize.gt500 : signalsize.lt500,
+                    (i & (1 << 3)) > 0 ? signalsize.gt500 : signalsize.lt500);
 
                 // Each channel gives the digit "1" when its size equals enum value 0 and "0"
                 // otherwise. These digits fill the variable places in the key strings.
@@ -351,7 +351,7 @@ namespace LaserReceiverControlPanel
 
                 // The key joins four "1000" groups, each followed by one channel digit, for 4 × 5
                 // = 20 digits.
-                autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "1000" + xq + "1000" + yi + "1000" + yq, 2), new AutoMappings(bits[i].xi == 0 && bits[i].xq == 0 && bits[i].yi == 0 || bits[i].yq==0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "1000" + xq + "1000" + yi + "1000" + yq, 2), new AutoMappings(bits[i].xi == 0 && bits[i].xq == 0 && bits[i].yi == 0 && bits[i].yq==0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 // The blocks from here on mirror the ones above, using "0100" instead of "1000" in
                 // the key prefixes. Their entries always use SignalSquare mode.
                 if (bits[i].xq == signalsize.lt500 && bits[i].yi == signalsize.lt500 && bits[i].yq == signalsize.lt500 )
