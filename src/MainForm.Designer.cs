@@ -28,21 +28,40 @@ namespace LaserReceiverControlPanel
         /// </summary>
         private void InitializeComponent()
         {
+            this.msMain = new System.Windows.Forms.MenuStrip();
+            this.deviceSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControllers = new System.Windows.Forms.TabControl();
             this.dgvStatus = new System.Windows.Forms.DataGridView();
             this.colDevice = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colKind = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colMessage = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvStatus)).BeginInit();
+            this.msMain.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // msMain
+            // 
+            this.msMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.deviceSetupToolStripMenuItem});
+            this.msMain.Location = new System.Drawing.Point(0, 0);
+            this.msMain.Name = "msMain";
+            this.msMain.Size = new System.Drawing.Size(1000, 24);
+            this.msMain.TabIndex = 2;
+            // 
+            // deviceSetupToolStripMenuItem
+            // 
+            this.deviceSetupToolStripMenuItem.Name = "deviceSetupToolStripMenuItem";
+            this.deviceSetupToolStripMenuItem.Size = new System.Drawing.Size(90, 20);
+            this.deviceSetupToolStripMenuItem.Text = "&Device Setup";
+            this.deviceSetupToolStripMenuItem.Click += new System.EventHandler(this.deviceSetupToolStripMenuItem_Click);
             // 
             // tabControllers
             // 
             this.tabControllers.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControllers.Location = new System.Drawing.Point(0, 0);
+            this.tabControllers.Location = new System.Drawing.Point(0, 24);
             this.tabControllers.Name = "tabControllers";
             this.tabControllers.SelectedIndex = 0;
-            this.tabControllers.Size = new System.Drawing.Size(1000, 620);
+            this.tabControllers.Size = new System.Drawing.Size(1000, 800);
             this.tabControllers.TabIndex = 0;
             // 
             // dgvStatus
@@ -54,11 +73,11 @@ namespace LaserReceiverControlPanel
             this.colKind,
             this.colMessage});
             this.dgvStatus.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.dgvStatus.Location = new System.Drawing.Point(0, 620);
+            this.dgvStatus.Location = new System.Drawing.Point(0, 824);
             this.dgvStatus.Name = "dgvStatus";
             this.dgvStatus.ReadOnly = true;
             this.dgvStatus.RowHeadersVisible = false;
-            this.dgvStatus.Size = new System.Drawing.Size(1000, 150);
+            this.dgvStatus.Size = new System.Drawing.Size(1000, 120);
             this.dgvStatus.TabIndex = 1;
             // 
             // colDevice
@@ -83,18 +102,26 @@ namespace LaserReceiverControlPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 770);
+            this.ClientSize = new System.Drawing.Size(1000, 944);
             this.Controls.Add(this.tabControllers);
             this.Controls.Add(this.dgvStatus);
+            this.Controls.Add(this.msMain);
+            this.MainMenuStrip = this.msMain;
             this.Name = "MainForm";
             this.Text = "Laser Receiver Control Panel";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dgvStatus)).EndInit();
+            this.msMain.ResumeLayout(false);
+            this.msMain.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
 
+        private System.Windows.Forms.MenuStrip msMain;
+        private System.Windows.Forms.ToolStripMenuItem deviceSetupToolStripMenuItem;
         private System.Windows.Forms.TabControl tabControllers;
         private System.Windows.Forms.DataGridView dgvStatus;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDevice;

@@ -1,16 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.ServiceModel;
 using System.Windows.Forms;
+using Laser_ReceiverAPI;
+using optametra_utilities;
 
 namespace LaserReceiverControlPanel
 {
     /// <summary>
     /// The main window: one tab per configured controller above the status grid that every
-    /// controller panel writes its messages to.
+    /// controller panel writes its messages to. It also hosts the remote service.
     /// </summary>
     public partial class MainForm : Form
     {
+        private static readonly string configFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\MireTra\\LRCP";
+        private static readonly string calibrationParametersFile = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\BeltaraApplications\\LRCP\\CalibrationParameters.xml";
+
+        private ControllerConfig config;
+        private SerializableDictionary<ulong, AutoMappings> autoMappings;
+        private CalibrationParameters calibrationParameters;
+        private readonly List<ucController> controllerPanels = new List<ucController>();
+        private readonly List<ServiceHost> serviceHosts = new List<ServiceHost>();
+
         public MainForm()
         {
             InitializeComponent();
+
+            // The data folders the panels and dialogs read and write; none of them creates its own.
+            Directory.CreateDirectory(configFolder);
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\TekApplications\\LRCP");
+            Directory.CreateDirectory(Path.GetDirectoryName(calibrationParametersFile));
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TekApplications\\OUI");
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\BeltaraApplications\\OUI");
+            if (!File.Exists(configFolder + "\\ControllerConfig.xml"))
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ControllerConfig.xml"), configFolder + "\\ControllerConfig.xml");
+
+            config = new ControllerConfig();
+            config.ReadXml(configFolder + "\\ControllerConfig.xml");
+            autoMappings = AutoMappings.ReadXMLFile();
+            if (autoMappings == null)
+            {
+                autoMappings = AutoMappings.CreateDefaultAutoSettings();
+                AutoMappings.WriteAsXml(autoMappings);
+            }
+            calibrationParameters = CalibrationParameters.ReadXMLFile(calibrationParametersFile);
+
+            Laser_ReceiverServiceBase.ATEValueChangedEvent += Laser_ReceiverServiceBase_ATEValueChangedEvent;
+            BuildControllerPanels();
+            OpenServiceHost(typeof(Laser_ReceiverService), typeof(ILaser_ReceiverService), Properties.Settings.Default.ServicePort);
+            OpenServiceHost(typeof(Laser_ReceiverServiceBasic), typeof(ILaser_ReceiverServiceBasic), Properties.Settings.Default.ServiceBasicPort);
+        }
+
+        /// <summary>
+        /// One panel and tab per Controller row. Only laser controller panels can be driven
+        /// through the remote service, so only those are listed in its Controllers under their
+        /// device name.
+        /// </summary>
+        private void BuildControllerPanels()
+        {
+            Dictionary<string, ucController> serviceControllers = new Dictionary<string, ucController>();
+            foreach (ControllerConfig.ControllerRow row in config.Tables["Controller"].Rows)
+            {
+                ucController panel = ucController.GetNewController(row.FriendlyName, row.MacAddress, row["IPAddress"].ToString(), (controllertype)row.ControllerType,
+                                                                    config, autoMappings, dgvStatus, Properties.Settings.Default.AdvancedView, calibrationParameters, row.AutoStart);
+                TabPage page = new TabPage(row.FriendlyName);
+                page.AutoScroll = true;
+                page.Controls.Add(panel);
+                tabControllers.TabPages.Add(page);
+                controllerPanels.Add(panel);
+                if (panel is ucControllerLaser)
+                    serviceControllers[panel.Controller.DeviceName] = panel;
+            }
+            Laser_ReceiverServiceBase.Controllers = serviceControllers;
+
+            foreach (ucController panel in controllerPanels)
+                if (panel.IsAutoStart)
+                    panel.Controller.Connect();
+        }
+
+        private void StopControllers()
+        {
+            foreach (ucController panel in controllerPanels)
+            {
+                panel.StopController();
+                panel.Parent.Dispose();
+            }
+            controllerPanels.Clear();
+        }
+
+        private void OpenServiceHost(Type serviceType, Type contractType, int port)
+        {
+            ServiceHost host = new ServiceHost(serviceType);
+            host.AddServiceEndpoint(contractType, new NetTcpBinding(SecurityMode.None), String.Format("net.tcp://localhost:{0}/{1}", port, serviceType.Name));
+            try
+            {
+                host.Open();
+                serviceHosts.Add(host);
+            }
+            catch (Exception ex)
+            {
+                dgvStatus.Rows.Add(serviceType.Name, "Error", ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Raised on a service thread; the laser panel queues its own updates onto the UI thread.
+        /// </summary>
+        private void Laser_ReceiverServiceBase_ATEValueChangedEvent(object sender, ATEValueChangedEventArgs e)
+        {
+            ucControllerLaser panel = (ucControllerLaser)Laser_ReceiverServiceBase.Controllers[e.ActiveController];
+            panel.RefreshLaserSettingsForRxTest(panel.Controller.Lasers[e.ActiveLaser]);
+        }
+
+        private void deviceSetupToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (DeviceSetup deviceSetup = new DeviceSetup())
+            {
+                if (deviceSetup.ShowDialog(this) != DialogResult.OK)
+                    return;
+                StopControllers();
+                config = deviceSetup.Controllers;
+                BuildControllerPanels();
+            }
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Laser_ReceiverServiceBase.ATEValueChangedEvent -= Laser_ReceiverServiceBase_ATEValueChangedEvent;
+            StopControllers();
+            foreach (ServiceHost host in serviceHosts)
+                host.Abort();
+            serviceHosts.Clear();
         }
     }
 }
