@@ -70,6 +70,9 @@ namespace LaserReceiverControlPanel
                 page.Controls.Add(panel);
                 tabControllers.TabPages.Add(page);
                 controllerPanels.Add(panel);
+                // Status events reach the panel through its window handle, so it must exist
+                // before the controller connects, even while its tab has never been shown.
+                IntPtr handle = panel.Handle;
                 if (panel is ucControllerLaser)
                     serviceControllers[panel.Controller.DeviceName] = panel;
             }
