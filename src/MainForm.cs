@@ -131,6 +131,15 @@ namespace LaserReceiverControlPanel
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            CloseServiceAndControllers();
+        }
+
+        /// <summary>
+        /// Also run from Dispose, which raises no FormClosing; a second run finds nothing left to
+        /// close.
+        /// </summary>
+        private void CloseServiceAndControllers()
+        {
             Laser_ReceiverServiceBase.ATEValueChangedEvent -= Laser_ReceiverServiceBase_ATEValueChangedEvent;
             StopControllers();
             foreach (ServiceHost host in serviceHosts)
