@@ -102,6 +102,8 @@ namespace Laser_ReceiverAPI
         {
         }
 
+        private float reportedPhotoCurrent;
+
         public float PhotoCurrent
         {
             get
@@ -112,6 +114,20 @@ namespace Laser_ReceiverAPI
                     total += current;
                 }
                 return total;
+            }
+        }
+
+        /// <summary>
+        /// A changed photocurrent is reported with a running status, which carries the reading.
+        /// </summary>
+        protected override void RunCycle()
+        {
+            base.RunCycle();
+            float photoCurrent = PhotoCurrent;
+            if (photoCurrent != reportedPhotoCurrent)
+            {
+                reportedPhotoCurrent = photoCurrent;
+                RaiseStatus(ControllerStatus.running, "Running", null);
             }
         }
     }
