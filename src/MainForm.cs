@@ -73,8 +73,14 @@ namespace LaserReceiverControlPanel
                 // Status events reach the panel through its window handle, so it must exist
                 // before the controller connects, even while its tab has never been shown.
                 IntPtr handle = panel.Handle;
-                if (panel is ucControllerLaser)
+                ucControllerLaser laserPanel = panel as ucControllerLaser;
+                if (laserPanel != null)
+                {
                     serviceControllers[panel.Controller.DeviceName] = panel;
+                    // The laser types are known once the controller is made.
+                    foreach (ucLaser laser in laserPanel.laserControls.Values)
+                        laser.AdjustSizeBasedOnLaserType();
+                }
             }
             Laser_ReceiverServiceBase.Controllers = serviceControllers;
 
