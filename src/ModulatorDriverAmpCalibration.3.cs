@@ -99,9 +99,9 @@ namespace LaserReceiverControlPanel
             modulatorDriverAmp.SetMinVoltage("YQ G2", (float)YQVG2Min);
             modulatorDriverAmp.SetMaxVoltage("YQ G2", (float)YQVG2Max);
 
-            // Scaled by 100, then cut toward zero by the int cast: 1.25 gives 125 and 0.999 gives
-            // 99.
-            modulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)(this.diPowerAdjustment.Value * 100);
+            // Scaled by 100 and rounded to whole hundredths, as the field shows two decimals: 1.25
+            // gives 125 and 0.29 gives 29, where a plain cast would give 28.
+            modulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)Math.Round(this.diPowerAdjustment.Value * 100);
 
             // Clear the flag before waiting, so a true left over from an earlier read cannot end
             // the wait before the new limits are read back.
