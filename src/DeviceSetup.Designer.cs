@@ -219,7 +219,8 @@ namespace LaserReceiverControlPanel
             this.dgvControllerConfig.TabIndex = 2;
             this.dgvControllerConfig.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX1_CellContentClick);
             this.dgvControllerConfig.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvControllerConfig_CellValueChanged);
-            this.dgvControllerConfig.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvControllerConfig_DataError);
+            this.dgvControllerConfig.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewX1_DataError);
+            this.dgvControllerConfig.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX1_RowLeave);
             this.dgvControllerConfig.KeyUp += new System.Windows.Forms.KeyEventHandler(this.dgvControllerConfig_KeyUp);
             // 
             // bsControllertype

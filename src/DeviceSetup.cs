@@ -234,9 +234,7 @@ namespace LaserReceiverControlPanel
          (ControllerConfig.ControllerFriendlyNameRow)controllerConfig.Tables["ControllerFriendlyName"].Rows.Find(controller.MacAddress);
                 if (cfnr == null)
                 {
-                    // A newly stored name always starts with AutoStart false, whatever the grid
-                    // shows. The grid value is copied only when a saved row already exists.
-                    controllerConfig.Tables["ControllerFriendlyName"].Rows.Add(new object[] { controller.MacAddress, controller.FriendlyName, false });
+                    controllerConfig.Tables["ControllerFriendlyName"].Rows.Add(new object[] { controller.MacAddress, controller.FriendlyName, controller.AutoStart });
                 }
                 else
                 {
@@ -296,8 +294,8 @@ namespace LaserReceiverControlPanel
                 newAddress.newParameters.GatewayAsString = (string)dgvControllerConfig.Rows[e.RowIndex].Cells["Gateway"].Value;
                 newAddress.newParameters.IP_AddressAsString = (string)dgvControllerConfig.Rows[e.RowIndex].Cells["IPAddress"].Value;
                 newAddress.newParameters.NetmaskAsString = (string)dgvControllerConfig.Rows[e.RowIndex].Cells["Netmask"].Value;
-                // Use_dhcp is always set to 1 when addresses are sent from this button.
-                newAddress.newParameters.Use_dhcp = 1;
+                // The address is set manually, so DHCP is off.
+                newAddress.newParameters.Use_dhcp = 0;
 
                 // The new address is sent through the discovery routine, so the result comes back
                 // as auto configuration events.

@@ -178,9 +178,9 @@ namespace LaserReceiverControlPanel
         {
             if (!IsActiveControllerChosen5110Y()) return false;
             if (Transmitter.Controller.ModulatorBiasControl == null) return false;
-            // The inverse of the scaling above: 1.5 becomes 150. The cast truncates toward zero,
-            // so 1.257 becomes 125.
-            Transmitter.Controller.ModulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)(powerAdjustment * 100);
+            // The inverse of the scaling above: 1.5 becomes 150. Rounded to hundredths, so 0.29
+            // becomes 29 and 1.257 becomes 126.
+            Transmitter.Controller.ModulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)Math.Round(powerAdjustment * 100);
             return true;
         }
         public bool SetDesiredFactoryDefault(string pinSelect, byte factoryDefault)
@@ -354,14 +354,13 @@ namespace LaserReceiverControlPanel
             var laserInfo = GetLaserInformation();
             var frequency1 = laserInfo.Channel1Frequency;
             var gridspacing = laserInfo.GridSpacing;
-            // Channels are numbered from 1, so channel 1 sits at Channel1Frequency. Example:
-            // frequency1 191.3, grid spacing 0.05, desired 191.425 gives (0.125 / 0.05) = 2.5,
-            // which Math.Round to two places leaves at 2.5, and the int cast truncates to 2, so
-            // chan = 3.
-            var chan = (int)Math.Round((desiredFrequency - frequency1) / gridspacing, 2)+1;
-            // The fine-tune value is the remainder past the chosen channel, scaled by 1e6 and cast
-            // to short. Continuing the example, 191.425 - 2 * 0.05 - 191.3 = 0.025, giving 25000.
-            // A remainder above 0.032767 overflows the short cast.
+            // Channels are numbered from 1, so channel 1 sits at Channel1Frequency. The nearest
+            // channel is chosen. Example: frequency1 191.3, grid spacing 0.05, desired 191.425
+            // gives (0.125 / 0.05) = 2.5, plus 0.5 truncates to 3, so chan = 4.
+            var chan = (int)(Math.Round((desiredFrequency - frequency1) / gridspacing, 2) + 0.5) + 1;
+            // The fine-tune value is the remainder from the chosen channel, scaled by 1e6 and cast
+            // to short. Continuing the example, 191.425 - 3 * 0.05 - 191.3 = -0.025, giving
+            // -25000. The remainder stays within half a grid step.
             var ftf = (short)(Math.Round((desiredFrequency - ((chan - 1) * gridspacing) - frequency1) * 1e6));
             // The channel is set and waited on before the fine-tune offset, because the offset is
             // measured from that channel. Both calls block until the controller reports
@@ -432,7 +431,7 @@ namespace LaserReceiverControlPanel
                 if (IsActiveControllerChosen())
                     return (controllerstatus)((ucControllerLaser)Controllers[ActiveController]).Controller.Status;
             }
-            catch { return controllerstatus.overTemp; }
+            catch { return controllerstatus.unknown; }
             return controllerstatus.unknown;
         }
         public bool Connect()

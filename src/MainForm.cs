@@ -77,6 +77,7 @@ namespace LaserReceiverControlPanel
                 if (laserPanel != null)
                 {
                     serviceControllers[panel.Controller.DeviceName] = panel;
+                    laserPanel.LaserUsageTypeChangedEvent += laserPanel_LaserUsageTypeChangedEvent;
                     // The laser types are known once the controller is made.
                     foreach (ucLaser laser in laserPanel.laserControls.Values)
                         laser.AdjustSizeBasedOnLaserType();
@@ -121,6 +122,22 @@ namespace LaserReceiverControlPanel
         {
             ucControllerLaser panel = (ucControllerLaser)Laser_ReceiverServiceBase.Controllers[e.ActiveController];
             panel.RefreshLaserSettingsForRxTest(panel.Controller.Lasers[e.ActiveLaser]);
+        }
+
+        /// <summary>
+        /// Raised before the laser panel writes its own configuration row, and on a service
+        /// thread when the service sets the usage type, so the row is set and the configuration
+        /// saved afterwards, on the UI thread, for the next start and Device Setup.
+        /// </summary>
+        private void laserPanel_LaserUsageTypeChangedEvent(object sender, LaserUsageTypeChangedEventArgs e)
+        {
+            string macAddress = ((ucController)sender).MacAddress;
+            BeginInvoke((MethodInvoker)delegate
+            {
+                foreach (DataRow row in config.Tables["ConfigurationUsageType"].Select(String.Format("MacAddress = '{0}' and LaserNumber = {1}", macAddress, e.LaserNumber)))
+                    row["UsageTypeID"] = (int)e.LaserUsageType;
+                config.WriteXml(configFolder + "\\ControllerConfig.xml");
+            });
         }
 
         private void deviceSetupToolStripMenuItem_Click(object sender, EventArgs e)

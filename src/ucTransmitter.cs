@@ -61,22 +61,19 @@ namespace LaserReceiverControlPanel
         #region Public methods
         public void UpdateValue(byte dacNum, int value)
         {
-            // Only the int.MinValue marker is passed on to CheckDACValue. A dacNum other than 0, 1
-            // or 2 is ignored.
-            if (value == int.MinValue)
+            // Every value, readback or the int.MinValue marker, is passed on to CheckDACValue. A
+            // dacNum other than 0, 1 or 2 is ignored.
+            switch (dacNum)
             {
-                switch (dacNum)
-                {
-                    case (byte)0:
-                        CheckDACValue(sldrDAC0, value);
-                        break;
-                    case (byte)1:
-                        CheckDACValue(sldrDAC1, value);
-                        break;
-                    case (byte)2:
-                        CheckDACValue(sldrDAC2, value);
-                        break;
-                }
+                case (byte)0:
+                    CheckDACValue(sldrDAC0, value);
+                    break;
+                case (byte)1:
+                    CheckDACValue(sldrDAC1, value);
+                    break;
+                case (byte)2:
+                    CheckDACValue(sldrDAC2, value);
+                    break;
             }
         }
 

@@ -373,9 +373,9 @@ namespace LaserReceiverControlPanel
                     TributarySetting ts = am.TributarySettings[key];
                     char yToChar = am.GetYYTributary(key);
                     ModulatorBiasControl.SetDesiredControlMode(yToChar, ts.ControlMode);
-                    // Slope and a zero offset are sent only for voltage control. In other modes
-                    // the arm keeps its existing slope and offset.
-                    if (ts.ControlMode == controlmode.VOLTAGE)
+                    // Slope and a zero offset are sent only outside voltage control. In voltage
+                    // mode the arm keeps its existing slope and offset.
+                    if (ts.ControlMode != controlmode.VOLTAGE)
                     {
                         ModulatorBiasControl.SetDesiredSlope(yToChar, ts.Slope);
                         ModulatorBiasControl.SetDesiredOffset(yToChar, 0);

@@ -81,6 +81,17 @@ namespace LaserReceiverControlPanel.Tests
                 DataGridViewRow[] rows = Grid(setup).Rows.Cast<DataGridViewRow>().ToArray();
                 Assert.Equal(new object[] { "Bench laser", true }, new[] { rows[2].Cells["FriendlyName"].Value, rows[2].Cells["AutoStart"].Value });
                 Assert.Equal(new object[] { "OM4106:S4106", false }, new[] { rows[3].Cells["FriendlyName"].Value, rows[3].Cells["AutoStart"].Value });
+
+                // A device named for the first time keeps its ticked Auto Start too.
+                rows[3].Cells["FriendlyName"].Value = "Bench receiver";
+                rows[3].Cells["AutoStart"].Value = true;
+                Click(setup, "btnOK");
+            });
+            WithDeviceSetup(setup =>
+            {
+                Discover(setup);
+                DataGridViewRow row = Grid(setup).Rows[3];
+                Assert.Equal(new object[] { "Bench receiver", true }, new[] { row.Cells["FriendlyName"].Value, row.Cells["AutoStart"].Value });
             });
         }
 
@@ -148,6 +159,18 @@ namespace LaserReceiverControlPanel.Tests
                 Discover(setup);
                 DataGridView grid = Grid(setup);
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MacAddress"].Value == "02-00-00-00-00-01");
+
+                // Another device's address is refused with a hint on the row, which goes once the
+                // row is left.
+                grid.CurrentCell = row.Cells["IPAddress"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "127.0.0.24";
+                grid.EndEdit();
+                Assert.Equal("Please verify that both the name and IP Addresses are unique.", row.ErrorText);
+                grid.CancelEdit();
+                grid.CurrentCell = grid.Rows[row.Index + 1].Cells["IPAddress"];
+                Assert.Equal("", row.ErrorText);
+
                 row.Cells["IPAddress"].Value = "127.0.0.99";
                 DataRow listed = ((DataRowView)row.DataBoundItem).Row;
 
@@ -158,7 +181,8 @@ namespace LaserReceiverControlPanel.Tests
                 Assert.True(Ui.WaitUntil(() => listed.RowState == DataRowState.Detached && Status(setup).StartsWith("Auto configuration completed")), Status(setup));
                 Assert.Equal("02-00-00-00-00-01", grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["IPAddress"].Value == "127.0.0.99").Cells["MacAddress"].Value);
                 Assert.Equal(8, grid.Rows.Count);
-                Assert.Single(File.ReadAllLines(AutoConfig.DeviceListFile), l => l.StartsWith("02-00-00-00-00-01,OM-4006:S4006,127.0.0.99,127.0.0.1,255.0.0.0,"));
+                // The address is set by hand, so the device is told not to use DHCP.
+                Assert.Contains("02-00-00-00-00-01,OM-4006:S4006,127.0.0.99,127.0.0.1,255.0.0.0,0", File.ReadAllLines(AutoConfig.DeviceListFile));
             });
         }
 

@@ -253,8 +253,8 @@ namespace LaserReceiverControlPanel.Tests
         /// <summary>
         /// Automatic mode: XI binary above 500, YI binary below 500, XQ and YQ without signal
         /// give the code 10001 00100 10000 00100; its mapping (signal square, bench phase arms,
-        /// with a reset) reaches the bias control, and the panel unlocks once the device reports
-        /// every arm as set.
+        /// XI's slope for above 500, with a reset) reaches the bias control, and the panel unlocks
+        /// once the device reports every arm as set.
         /// </summary>
         [Fact]
         public void ApplyingSignalTypesSendsTheirCodeAndTheMappedSettings()
@@ -282,6 +282,7 @@ namespace LaserReceiverControlPanel.Tests
                     && rig.Amp.ActualYYLabsAutoSettings == code), "automatic settings not applied");
                 Assert.True(rig.Amp.ActualYYAutoFlag);
                 Assert.Equal(controlmode.bincustom, rig.Bias.ModulatorSettings['E'].ActualControlMode);
+                Assert.Equal(slope.negative, rig.Bias.ModulatorSettings['E'].ActualSlope);
                 Assert.Equal(controlmode.bench, rig.Bias.ModulatorSettings['F'].ActualControlMode);
                 Assert.Equal(controlmode.bench, rig.Bias.ModulatorSettings['C'].ActualControlMode);
                 Assert.True(Get<CheckBoxX>(modulator, "chkXIGT500").Checked);

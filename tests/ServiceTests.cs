@@ -57,11 +57,12 @@ namespace LaserReceiverControlPanel.Tests
                     Assert.True(client.SetDesiredPower(9.0, true));
                     Assert.Equal(9.0, client.GetActualPower(), 9);
 
-                    // 191.5 THz + 9 channels of 50 GHz + 2000 MHz: channel 10, fine tune 2000.
-                    client.SetDesiredFrequency(191.952);
-                    Assert.Equal(10, client.GetActualChannel());
-                    Assert.Equal(2000, client.GetActualFineTuneFrequency());
-                    Assert.Equal(191.952, client.GetCalculatedFrequency(laserusagetype.Signal), 9);
+                    // The nearest channel, 191.5 THz + 17 channels of 50 GHz, less 3000 MHz:
+                    // channel 18, fine tune -3000.
+                    client.SetDesiredFrequency(192.347);
+                    Assert.Equal(18, client.GetActualChannel());
+                    Assert.Equal(-3000, client.GetActualFineTuneFrequency());
+                    Assert.Equal(192.347, client.GetCalculatedFrequency(laserusagetype.Signal), 9);
 
                     LaserInfo info = client.GetLaserInformation();
                     Assert.True(info.IsValid);
@@ -70,13 +71,17 @@ namespace LaserReceiverControlPanel.Tests
                     Assert.Equal(196.25, info.LastFrequency);
                     Assert.Equal(0.05, info.GridSpacing);
                     Assert.Equal(191.5, info.Channel1Frequency);
+
+                    client.SetLaserUsageType(laserusagetype.Reference);
                 });
+                // The usage type is saved for the next start.
+                Assert.True(Ui.WaitUntil(() => (int)SavedConfig.Read().Tables["ConfigurationUsageType"].Select("LaserNumber = 1").Single()["UsageTypeID"] == (int)laserusagetype.Reference));
 
                 // The main window passes the remote change on to laser 1's panel.
                 Control laserPanel = app.Panel(Om2012).Controls.Find("ucLaser1", true).Single();
                 NumericUpDown channel = (NumericUpDown)laserPanel.Controls.Find("nudChannel", true).Single();
                 NumericUpDown power = (NumericUpDown)laserPanel.Controls.Find("nudPower", true).Single();
-                Assert.True(Ui.WaitUntil(() => channel.Value == 10 && power.Value == 9), "panel shows channel " + channel.Value + ", power " + power.Value);
+                Assert.True(Ui.WaitUntil(() => channel.Value == 18 && power.Value == 9), "panel shows channel " + channel.Value + ", power " + power.Value);
             }
         }
 
@@ -131,6 +136,10 @@ namespace LaserReceiverControlPanel.Tests
                     Assert.True(client.SetActiveControllerByName(badAddress.Name));
                     Assert.False(client.ConnectAndWait(500));
                     Assert.Equal(controllerstatus.badipaddress, client.GetControllerStatus());
+
+                    // A name the main window no longer lists, as after Device Setup removed it.
+                    Laser_ReceiverServiceBase.Controllers.Remove(badAddress.Name);
+                    Assert.Equal(controllerstatus.unknown, client.GetControllerStatus());
                 });
             }
         }
@@ -161,14 +170,14 @@ namespace LaserReceiverControlPanel.Tests
                     Assert.True(client.SetDesiredSlope(modulatorenum.XI, slope.negative));
                     Assert.True(client.SetDesiredOffset(modulatorenum.YQ, 0.3));
                     Assert.True(client.SetDesiredStep("XI D1", 90));
-                    Assert.True(client.SetOpticalPowerAdjustment(1.5));
+                    Assert.True(client.SetOpticalPowerAdjustment(0.29));
                     Assert.True(Eventually(() => client.GetActualModulatorMode() == modulatormode.DP_QPSK
                         && client.GetActualControlMode(modulatorenum.XI) == controlmode.voltage
                         && client.GetActualVoltage(modulatorenum.XI) == 2.5
                         && client.GetActualSlope(modulatorenum.XI) == slope.negative
                         && client.GetActualOffset(modulatorenum.YQ) == 0.3
                         && client.GetActualStep("XI D1") == 90
-                        && client.GetOpticalPowerAdjustment() == 1.5));
+                        && client.GetOpticalPowerAdjustment() == 0.29));
 
                     Assert.True(client.Reset());
                     Assert.True(Eventually(() => client.GetActualOffset(modulatorenum.YQ) == 0));
