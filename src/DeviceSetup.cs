@@ -194,9 +194,6 @@ namespace LaserReceiverControlPanel
             // copied and saved.
             dgvControllerConfig.EndEdit();
 
-            // Get rid of all configurationusage types and re-add them.
-            controllerConfig.Tables["ConfigurationUsageType"].Rows.Clear();
-
 
             foreach (ControllerConfig.ControllerRow controller in controllerConfig.Tables["Controller"].Rows)
             {

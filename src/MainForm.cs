@@ -125,17 +125,19 @@ namespace LaserReceiverControlPanel
         }
 
         /// <summary>
-        /// Raised before the laser panel writes its own configuration row, and on a service
-        /// thread when the service sets the usage type, so the row is set and the configuration
-        /// saved afterwards, on the UI thread, for the next start and Device Setup.
+        /// Raised before the laser's configuration row holds the new usage type, and on a service
+        /// thread when the service sets it, so the configuration is saved afterwards on the UI
+        /// thread. The service writes the row itself; a choice in the panel, which still holds the
+        /// focus, reaches the row when the panel validates it. A combo that is only binding holds
+        /// no focus.
         /// </summary>
         private void laserPanel_LaserUsageTypeChangedEvent(object sender, LaserUsageTypeChangedEventArgs e)
         {
-            string macAddress = ((ucController)sender).MacAddress;
+            ucLaser laser = ((ucControllerLaser)sender).laserControls[e.LaserNumber];
             BeginInvoke((MethodInvoker)delegate
             {
-                foreach (DataRow row in config.Tables["ConfigurationUsageType"].Select(String.Format("MacAddress = '{0}' and LaserNumber = {1}", macAddress, e.LaserNumber)))
-                    row["UsageTypeID"] = (int)e.LaserUsageType;
+                if (laser.ContainsFocus)
+                    laser.ValidateChildren();
                 config.WriteXml(configFolder + "\\ControllerConfig.xml");
             });
         }
@@ -146,6 +148,9 @@ namespace LaserReceiverControlPanel
             {
                 if (deviceSetup.ShowDialog(this) != DialogResult.OK)
                     return;
+                // Focus leaves the tabs first; Mono's tab control fails when the tab that holds
+                // the focus is disposed.
+                ActiveControl = tabControllers;
                 StopControllers();
                 config = deviceSetup.Controllers;
                 BuildControllerPanels();

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
@@ -13,7 +14,8 @@ namespace LaserReceiverControlPanel.Tests
     /// </summary>
     public partial class ControllerPanelTests
     {
-        // Job 7: emission, channel and power set in the laser panel reach the laser and come back.
+        // Job 7: emission, channel and power set in the laser panel reach the laser and come back;
+        // a typed power keeps its fraction.
         [Fact]
         public void LaserPanelSetsEmissionChannelAndPowerAndShowsThemBack()
         {
@@ -33,6 +35,14 @@ namespace LaserReceiverControlPanel.Tests
                     && channelRange.Text == "191.7000 THz" && powerRange.Text.StartsWith("12.5 dBm")), channelRange.Text + " / " + powerRange.Text);
                 Assert.Equal(5, Field<IntegerInput>(panel, "iiChannel").Value);
                 Assert.Equal("On", Field<Button>(panel, "btnLaserState").Text);
+
+                // Typed as a user types: the text changes as an edit of the user's.
+                DoubleInput power = Field<DoubleInput>(panel, "diPower");
+                power.Focus();
+                power.Text = "11.5";
+                typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(power, true);
+                Field<NumericUpDown>(panel, "nudChannel").Focus();
+                Assert.True(Ui.WaitUntil(() => laser.ActualPower == 11.5 && power.Text == "11.5"), power.Text);
             }
         }
 

@@ -19,11 +19,11 @@ namespace LaserReceiverControlPanel.Tests
     {
         private static readonly string[] Devices =
         {
-            "# test network; the MAC addresses are those SavedController gives each model",
-            "02-00-00-00-00-04,OM-2012:S2012,127.0.0.21,127.0.0.1,255.0.0.0,0",
-            "02-00-00-00-00-03,OM-2210:S2210,127.0.0.22,127.0.0.1,255.0.0.0,0",
-            "02-00-00-00-00-01,OM-4006:S4006,127.0.0.23,127.0.0.1,255.0.0.0,0",
-            "02-00-00-00-00-02,OM-4106:S4106,127.0.0.24,127.0.0.1,255.0.0.0,0",
+            "# test network; the MAC and IP addresses are those SavedController gives each model",
+            "02-00-00-00-00-04,OM-2012:S2012,127.0.0.24,127.0.0.1,255.0.0.0,0",
+            "02-00-00-00-00-03,OM-2210:S2210,127.0.0.23,127.0.0.1,255.0.0.0,0",
+            "02-00-00-00-00-01,OM-4006:S4006,127.0.0.21,127.0.0.1,255.0.0.0,0",
+            "02-00-00-00-00-02,OM-4106:S4106,127.0.0.22,127.0.0.1,255.0.0.0,0",
             "02-00-00-00-00-05,OM-4225:S4225,127.0.0.25,127.0.0.1,255.0.0.0,0",
             "02-00-00-00-00-06,OM-4245:S4245,127.0.0.26,127.0.0.1,255.0.0.0,0",
             "02-00-00-00-00-07,OM-5110:S5110,127.0.0.27,127.0.0.1,255.0.0.0,0",
@@ -57,10 +57,10 @@ namespace LaserReceiverControlPanel.Tests
                 Assert.Equal("Auto configuration completed successfully.  Located 8 device(s).", Status(setup));
                 Assert.Equal(new[]
                 {
-                    Row("OM2012:S2012", "OM-2012:S2012", "127.0.0.21", controllertype.om2012),
-                    Row("OM2210:S2210", "OM-2210:S2210", "127.0.0.22", controllertype.om2210),
-                    Row("OM4006:S4006", "OM-4006:S4006", "127.0.0.23", controllertype.om4006),
-                    Row("OM4106:S4106", "OM-4106:S4106", "127.0.0.24", controllertype.om4106),
+                    Row("OM2012:S2012", "OM-2012:S2012", "127.0.0.24", controllertype.om2012),
+                    Row("OM2210:S2210", "OM-2210:S2210", "127.0.0.23", controllertype.om2210),
+                    Row("OM4006:S4006", "OM-4006:S4006", "127.0.0.21", controllertype.om4006),
+                    Row("OM4106:S4106", "OM-4106:S4106", "127.0.0.22", controllertype.om4106),
                     Row("OM4225:S4225", "OM-4225:S4225", "127.0.0.25", controllertype.om4225),
                     Row("OM4245:S4245", "OM-4245:S4245", "127.0.0.26", controllertype.om4245),
                     Row("OM5110:S5110", "OM-5110:S5110", "127.0.0.27", controllertype.om5110),
@@ -97,8 +97,9 @@ namespace LaserReceiverControlPanel.Tests
 
         /// <summary>
         /// Through the main window's Device Setup command: OK saves the edited row, the main window
-        /// stops its controllers and rebuilds its panels from it, and the next start shows the same.
-        /// Changing the model asks whether to rename the device; the test answers No.
+        /// stops its controllers and rebuilds its panels from it, and the next start shows the same,
+        /// with the usage type chosen in the old panel. Changing the model asks whether to rename
+        /// the device; the test answers No.
         /// </summary>
         [Fact]
         public void OkSavesNameModelAndAutoStartForThisAndTheNextStart()
@@ -109,6 +110,12 @@ namespace LaserReceiverControlPanel.Tests
                 ucController oldPanel = MainWindow.Panels(form).Single();
                 oldPanel.Controller.Connect();
                 Assert.True(Ui.WaitUntil(() => oldPanel.Controller.Status == ControllerStatus.running));
+                ucLaser laser = ((ucControllerLaser)oldPanel).laserControls[1];
+                Assert.True(Ui.WaitUntil(() => laser.Enabled));
+                ComboBox usage = (ComboBox)typeof(ucLaser).GetField("cbUsageType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(laser);
+                usage.Focus();
+                usage.SelectedValue = (int)laserusagetype.Reference;
+                Application.DoEvents();
 
                 OpenDeviceSetup(form, setup =>
                 {
@@ -124,7 +131,11 @@ namespace LaserReceiverControlPanel.Tests
                 Assert.Equal(ControllerStatus.offline, oldPanel.Controller.Status);
                 AssertStartsWithBenchReceiver(form);
             });
-            MainWindow.Run(AssertStartsWithBenchReceiver);
+            MainWindow.Run(form =>
+            {
+                AssertStartsWithBenchReceiver(form);
+                Assert.Equal(laserusagetype.Reference, ((ucControllerLaser)MainWindow.Panels(form).Single()).laserControls[1].LaserUsageType);
+            });
         }
 
         [Fact]
@@ -164,7 +175,7 @@ namespace LaserReceiverControlPanel.Tests
                 // row is left.
                 grid.CurrentCell = row.Cells["IPAddress"];
                 grid.BeginEdit(true);
-                grid.EditingControl.Text = "127.0.0.24";
+                grid.EditingControl.Text = "127.0.0.22";
                 grid.EndEdit();
                 Assert.Equal("Please verify that both the name and IP Addresses are unique.", row.ErrorText);
                 grid.CancelEdit();
@@ -191,9 +202,10 @@ namespace LaserReceiverControlPanel.Tests
         /// the upgrade's result shows in the status bar.
         /// </summary>
         [Theory]
-        [InlineData(new byte[] { 1, 2, 3 }, "Upgrade successfully initiated.   Please wait for 'OM4006:S4006' to power down, inidicating the upgrade is finished.")]
-        [InlineData(new byte[0], "Upgrade failed.  An unexpected error occured during upgrade of 'OM4006:S4006'.")]
-        public void UpgradeShowsItsResultInTheStatusBar(byte[] firmware, string result)
+        [InlineData(new byte[] { 1, 2, 3 }, "127.0.0.21", "Upgrade successfully initiated.   Please wait for 'OM4006:S4006' to power down, inidicating the upgrade is finished.")]
+        [InlineData(new byte[0], "127.0.0.21", "Upgrade failed.  An unexpected error occured during upgrade of 'OM4006:S4006'.")]
+        [InlineData(new byte[] { 1, 2, 3 }, "127.0.0.99", "Upgrade failed.  Unable to connect to OM4006:S4006.")]
+        public void UpgradeShowsItsResultInTheStatusBar(byte[] firmware, string ipAddress, string result)
         {
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, firmware);
@@ -209,6 +221,7 @@ namespace LaserReceiverControlPanel.Tests
                     Assert.True(grid.Columns["btnUpgrade"].Visible);
 
                     int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MacAddress"].Value == "02-00-00-00-00-01").Index;
+                    grid.Rows[row].Cells["IPAddress"].Value = ipAddress;
                     WhileDialogOpens(dialog => dialog is UpgradeFilenameEntry, dialog =>
                     {
                         dialog.Controls.Find("txtBinaryFileName", true).Single().Text = file;

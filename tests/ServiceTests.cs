@@ -346,6 +346,7 @@ namespace LaserReceiverControlPanel.Tests
             private static readonly string ConfigFile = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\MireTra\LRCP\ControllerConfig.xml";
 
             private readonly byte[] previousConfig;
+            private readonly TestNetwork network;
             private readonly List<ChannelFactory> factories = new List<ChannelFactory>();
             public MainForm Form { get; private set; }
 
@@ -360,6 +361,7 @@ namespace LaserReceiverControlPanel.Tests
                     for (int laser = 1; laser <= type.MaxLasers; ++laser)
                         config.Tables["ConfigurationUsageType"].Rows.Add(new object[] { null, 1, 1, device.Mac, laser });
                 }
+                network = new TestNetwork(devices.Select(d => d.IP).ToArray());
                 Directory.CreateDirectory(Path.GetDirectoryName(ConfigFile));
                 previousConfig = File.Exists(ConfigFile) ? File.ReadAllBytes(ConfigFile) : null;
                 config.WriteXml(ConfigFile);
@@ -425,6 +427,7 @@ namespace LaserReceiverControlPanel.Tests
                     File.WriteAllBytes(ConfigFile, previousConfig);
                 else
                     File.Delete(ConfigFile);
+                network.Dispose();
             }
         }
     }

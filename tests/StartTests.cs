@@ -28,9 +28,11 @@ namespace LaserReceiverControlPanel.Tests
                 new { Type = controllertype.om5110y, Panel = typeof(ucController5110Y) },
             };
             string[] names = controllers.Select((c, i) => "Unit " + (i + 1)).ToArray();
+            SavedController[] saved = controllers.Select((c, i) => new SavedController(names[i], c.Type, i == 2)).ToArray();
             using (new FileSnapshot(SavedConfig.File))
+            using (new TestNetwork(saved.Select(c => c.IPAddress).ToArray()))
             {
-                SavedConfig.Write(controllers.Select((c, i) => new SavedController(names[i], c.Type, i == 2)).ToArray());
+                SavedConfig.Write(saved);
 
                 MainWindow.Run(form =>
                 {
@@ -59,7 +61,7 @@ namespace LaserReceiverControlPanel.Tests
         public readonly controllertype Type;
         public readonly bool AutoStart;
         public string MacAddress { get { return String.Format("02-00-00-00-00-{0:X2}", (int)Type); } }
-        public string IPAddress { get { return "127.0.0." + (40 + (int)Type); } }
+        public string IPAddress { get { return "127.0.0." + (20 + (int)Type); } }
 
         public SavedController(string friendlyName, controllertype type, bool autoStart)
         {

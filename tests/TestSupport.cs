@@ -1,7 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Laser_ReceiverAPI;
 
 // The tests share the program's data folders, the stand-in network and the service's static
 // controller list, so they run one at a time.
@@ -26,6 +29,26 @@ namespace LaserReceiverControlPanel.Tests
                 Thread.Sleep(20);
             }
             return true;
+        }
+    }
+
+    /// <summary>
+    /// The stand-in network's device list with a device at each of the given addresses, put back
+    /// as it was when disposed: a controller connects only to an address on the list.
+    /// </summary>
+    sealed class TestNetwork : IDisposable
+    {
+        private readonly FileSnapshot deviceList = new FileSnapshot(AutoConfig.DeviceListFile);
+
+        public TestNetwork(params string[] ipAddresses)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(AutoConfig.DeviceListFile));
+            File.WriteAllLines(AutoConfig.DeviceListFile, ipAddresses.Select((ip, i) => String.Format("02-00-00-00-01-{0:X2},OM-4006:S{0},{1},127.0.0.1,255.0.0.0,0", i, ip)));
+        }
+
+        public void Dispose()
+        {
+            deviceList.Dispose();
         }
     }
 }

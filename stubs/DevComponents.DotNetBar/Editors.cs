@@ -57,7 +57,9 @@ namespace DevComponents.Editors
 
     /// <summary>
     /// A decimal-number input. The range starts wide (±1e15); DisplayFormat sets how many decimal
-    /// places are shown ("##0.0000" shows four).
+    /// places are shown ("##0.0000" shows four). Without a DisplayFormat every decimal of the
+    /// value is shown, and at least those of the Increment, so a value taken back from the text
+    /// keeps its fractional part.
     /// </summary>
     public class DoubleInput : NumericUpDown
     {
@@ -93,7 +95,11 @@ namespace DevComponents.Editors
         public new double Increment
         {
             get { return (double)base.Increment; }
-            set { base.Increment = (decimal)value; }
+            set
+            {
+                base.Increment = (decimal)value;
+                ShowDecimals();
+            }
         }
 
         public string DisplayFormat
@@ -117,6 +123,28 @@ namespace DevComponents.Editors
         public StyleBox BackgroundStyle
         {
             get { return backgroundStyle; }
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            ShowDecimals();
+            base.OnValueChanged(e);
+        }
+
+        private void ShowDecimals()
+        {
+            if (displayFormat == null)
+            {
+                DecimalPlaces = Math.Max(Scale(base.Increment), Scale(base.Value));
+            }
+        }
+
+        /// <summary>
+        /// The number of decimal places a decimal holds: 2 for 1.25.
+        /// </summary>
+        private static int Scale(decimal value)
+        {
+            return (decimal.GetBits(value)[3] >> 16) & 0xFF;
         }
     }
 

@@ -99,7 +99,8 @@ namespace DevComponents.DotNetBar
 
     /// <summary>
     /// A Panel with a title bar. Clicking the title bar (or setting Expanded) collapses the panel
-    /// to the title bar's height or expands it back, and raises ExpandedChanged.
+    /// to the title bar's height or expands it back, and raises ExpandedChanged. Child controls are
+    /// laid out below the title bar.
     /// </summary>
     public class ExpandablePanel : Panel
     {
@@ -177,6 +178,7 @@ namespace DevComponents.DotNetBar
                 {
                     Height = expandedHeight;
                 }
+                PerformLayout();
                 Invalidate();
             }
         }
@@ -188,6 +190,15 @@ namespace DevComponents.DotNetBar
             {
                 titleText = value;
                 Invalidate();
+            }
+        }
+
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle area = base.DisplayRectangle;
+                return new Rectangle(area.X, area.Y + titleHeight, area.Width, Math.Max(0, area.Height - titleHeight));
             }
         }
 

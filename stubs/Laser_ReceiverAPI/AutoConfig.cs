@@ -4,7 +4,8 @@
 // on Linux), one device per line: MAC address, ID string, IP address, gateway, netmask and DHCP
 // (1 or 0), separated by commas; lines starting with '#' are comments. When the file does not
 // exist, discovery creates it with one sample device of each model, all on 127.0.0.0/8, with
-// locally administered MAC addresses. Nothing is sent on the network.
+// locally administered MAC addresses. Nothing is sent on the network; a controller reaches only
+// the addresses of the list.
 using System;
 using System.IO;
 using System.Threading;
@@ -29,6 +30,11 @@ namespace Laser_ReceiverAPI
             "02-00-00-00-51-10,OM-5110:S5110,127.0.0.27,127.0.0.1,255.0.0.0,0",
             "02-00-00-00-51-19,OM-5110Y:S5111,127.0.0.28,127.0.0.1,255.0.0.0,0"
         };
+
+        /// <summary>
+        /// Controllers connecting at once read the list while it may be created or rewritten.
+        /// </summary>
+        private static readonly object deviceListLock = new object();
 
         private volatile bool stopped;
 
@@ -75,12 +81,7 @@ namespace Laser_ReceiverAPI
             Report(AutoConfigurationState.starting, null, null, null);
             try
             {
-                if (!File.Exists(DeviceListFile))
-                {
-                    Directory.CreateDirectory(Path.GetDirectoryName(DeviceListFile));
-                    File.WriteAllLines(DeviceListFile, SampleDeviceList);
-                }
-                string[] lines = File.ReadAllLines(DeviceListFile);
+                string[] lines = ReadDeviceList();
 
                 if (newAddress != null)
                 {
@@ -90,7 +91,10 @@ namespace Laser_ReceiverAPI
                         Report(AutoConfigurationState.finishedwitherrors, null, string.Format("No device with MAC address {0} answered.", newAddress.MACAddress), null);
                         return;
                     }
-                    File.WriteAllLines(DeviceListFile, lines);
+                    lock (deviceListLock)
+                    {
+                        File.WriteAllLines(DeviceListFile, lines);
+                    }
                 }
 
                 Report(AutoConfigurationState.statusmessage, null, "Listening for devices...", null);
@@ -114,6 +118,41 @@ namespace Laser_ReceiverAPI
             catch (Exception ex)
             {
                 Report(AutoConfigurationState.error, null, ex.Message, ex);
+            }
+        }
+
+        /// <summary>
+        /// True when a device of the list holds the IP address. An unreadable list holds none.
+        /// </summary>
+        internal static bool IsOnNetwork(string ipAddress)
+        {
+            try
+            {
+                foreach (string line in ReadDeviceList())
+                {
+                    string[] fields = line.Split(',');
+                    if (!line.TrimStart().StartsWith("#") && fields.Length == 6 && fields[2].Trim() == ipAddress)
+                    {
+                        return true;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return false;
+        }
+
+        private static string[] ReadDeviceList()
+        {
+            lock (deviceListLock)
+            {
+                if (!File.Exists(DeviceListFile))
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(DeviceListFile));
+                    File.WriteAllLines(DeviceListFile, SampleDeviceList);
+                }
+                return File.ReadAllLines(DeviceListFile);
             }
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the Laser_ReceiverAPI controller library: ControllerBase, one network-attached
 // controller. The device is an in-process stand-in that opens no socket: Connect reports
-// connecting, connected and running from a worker thread, Disconnect reports disconnecting and
-// offline, and while the controller runs a status cycle (a System.Threading.Timer started by
+// connecting, connected and running from a worker thread (unabletoconnect after connecting when
+// no device of AutoConfig's stand-in network holds the address), Disconnect reports
+// disconnecting and offline, and while the controller runs a status cycle (a System.Threading.Timer started by
 // Start) applies what was queued for it a few times a second.
 using System;
 using System.Net;
@@ -149,6 +150,11 @@ namespace Laser_ReceiverAPI
                 return;
             }
             SetStatus(ControllerStatus.connecting, string.Format("Connecting to {0} at {1}...", deviceName, ipAddress));
+            if (!AutoConfig.IsOnNetwork(ipAddress))
+            {
+                SetStatus(ControllerStatus.unabletoconnect, string.Format("Unable to connect to '{0}'.", ipAddress));
+                return;
+            }
             SetStatus(ControllerStatus.connected, string.Format("Connected to {0}.", deviceName));
             OnConnected();
             SetStatus(ControllerStatus.running, "Running");

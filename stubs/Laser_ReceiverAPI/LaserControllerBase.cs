@@ -3,7 +3,8 @@
 // LaserITLAEmcore, even-numbered ones LaserITLAPure. Each status cycle applies each laser's
 // queued commands, sets its WaitForNoop once they are done and reports its status; the first
 // cycle after a connect also reports each laser's defaults. The photodiode currents are
-// computed from the emitting lasers' power and the responsivity. Upgrade contacts nothing.
+// computed from the emitting lasers' power and the responsivity. A changed usage type is reported
+// with a running status while running. Upgrade contacts nothing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +26,7 @@ namespace Laser_ReceiverAPI
         protected double responsivity;
         protected volatile bool receiverOn = true;
         private bool defaultsReported;
+        private volatile bool autoAdjustReferencePower;
 
         public event EventHandler<LaserStatusEventArgs> StatusChangedEvent;
         public event EventHandler<LaserStatusEventArgs> DefaultsReceivedEvent;
@@ -74,7 +76,24 @@ namespace Laser_ReceiverAPI
             get { return lasers; }
         }
 
-        public bool AutoAdjustReferencePower { get; set; }
+        /// <summary>
+        /// While set, a running receiver keeps its photocurrent within the minimum and maximum
+        /// through the reference laser's power. A change is reported with autopoweradjuston or
+        /// autopoweradjustoff.
+        /// </summary>
+        public bool AutoAdjustReferencePower
+        {
+            get { return autoAdjustReferencePower; }
+            set
+            {
+                if (value != autoAdjustReferencePower)
+                {
+                    autoAdjustReferencePower = value;
+                    RaiseStatus(value ? ControllerStatus.autopoweradjuston : ControllerStatus.autopoweradjustoff,
+                                string.Format("Reference power auto adjustment {0}.", value ? "on" : "off"), null);
+                }
+            }
+        }
 
         #endregion
 
@@ -117,8 +136,8 @@ namespace Laser_ReceiverAPI
 
         /// <summary>
         /// Reports connecting and connected, then upgradesucceeded when the file can be read and
-        /// is not empty, upgradefailed otherwise. An IP address that does not parse gives
-        /// unabletoconnect.
+        /// is not empty, upgradefailed otherwise. An IP address that does not parse, or that no
+        /// device of AutoConfig's stand-in network holds, gives unabletoconnect.
         /// </summary>
         public void Upgrade(string binaryFileName)
         {
@@ -126,7 +145,7 @@ namespace Laser_ReceiverAPI
             {
                 RaiseStatus(ControllerStatus.connecting, string.Format("Connecting to {0} at {1}...", deviceName, ipAddress), null);
                 IPAddress address;
-                if (!IPAddress.TryParse(ipAddress, out address))
+                if (!IPAddress.TryParse(ipAddress, out address) || !AutoConfig.IsOnNetwork(ipAddress))
                 {
                     RaiseStatus(ControllerStatus.unabletoconnect, string.Format("Unable to connect to '{0}'.", ipAddress), null);
                     return;
@@ -201,6 +220,10 @@ namespace Laser_ReceiverAPI
             if (handler != null)
             {
                 handler(this, new LaserUsageTypeChangedEventArgs(this, laser.LaserNumber, laser.LaserUsageType));
+            }
+            if (Status == ControllerStatus.running)
+            {
+                RaiseStatus(ControllerStatus.running, "Running", null);
             }
         }
 

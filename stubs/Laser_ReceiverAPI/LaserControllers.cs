@@ -93,7 +93,10 @@ namespace Laser_ReceiverAPI
     }
 
     /// <summary>
-    /// A receiver: PhotoCurrent in mA is the sum of the photodiode currents.
+    /// A receiver: PhotoCurrent in mA is the sum of the photodiode currents. With
+    /// AutoAdjustReferencePower, a photocurrent outside the minimum and maximum sets the first
+    /// emitting reference laser to the power that brings it to the middle of that range, within
+    /// the laser's power limits; the next cycle applies it.
     /// </summary>
     public class LaserController4000 : LaserControllerBase
     {
@@ -123,11 +126,39 @@ namespace Laser_ReceiverAPI
         protected override void RunCycle()
         {
             base.RunCycle();
+            if (AutoAdjustReferencePower && receiverOn)
+            {
+                AdjustReferencePower();
+            }
             float photoCurrent = PhotoCurrent;
             if (photoCurrent != reportedPhotoCurrent)
             {
                 reportedPhotoCurrent = photoCurrent;
                 RaiseStatus(ControllerStatus.running, "Running", null);
+            }
+        }
+
+        private void AdjustReferencePower()
+        {
+            float photoCurrent = PhotoCurrent;
+            if (photoCurrent >= minimumPhotoCurrent && photoCurrent <= maximumPhotoCurrent)
+            {
+                return;
+            }
+            foreach (LaserBase laser in lasers.Values)
+            {
+                if (laser.LaserUsageType == laserusagetype.Reference && laser.ActualEmitting)
+                {
+                    double otherCurrent = photoCurrent - laser.MW * responsivity;
+                    double milliwatts = ((minimumPhotoCurrent + maximumPhotoCurrent) / 2 - otherCurrent) / responsivity;
+                    double power = milliwatts > 0 ? Math.Round(10 * Math.Log10(milliwatts), 1) : laser.MinimumPower;
+                    power = Math.Max(laser.MinimumPower, Math.Min(laser.MaximumPower, power));
+                    if (power != laser.DesiredPower)
+                    {
+                        laser.DesiredPower = power;
+                    }
+                    return;
+                }
             }
         }
     }
