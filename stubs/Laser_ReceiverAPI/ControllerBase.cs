@@ -2,8 +2,8 @@
 // controller. The device is an in-process stand-in that opens no socket: Connect reports
 // connecting, connected and running from a worker thread (unabletoconnect after connecting when
 // no device of AutoConfig's stand-in network holds the address), Disconnect reports
-// disconnecting and offline, and while the controller runs a status cycle (a System.Threading.Timer started by
-// Start) applies what was queued for it a few times a second.
+// disconnecting and offline, and while the controller runs a status cycle (a
+// System.Threading.Timer started by Start) applies what was queued for it a few times a second.
 using System;
 using System.Net;
 using System.Threading;
