@@ -70,18 +70,23 @@ namespace LaserReceiverControlPanel
                 page.Controls.Add(panel);
                 tabControllers.TabPages.Add(page);
                 controllerPanels.Add(panel);
-                // Status events reach the panel through its window handle, so it must exist
-                // before the controller connects, even while its tab has never been shown.
-                IntPtr handle = panel.Handle;
                 ucControllerLaser laserPanel = panel as ucControllerLaser;
                 if (laserPanel != null)
                 {
                     serviceControllers[panel.Controller.DeviceName] = panel;
-                    laserPanel.LaserUsageTypeChangedEvent += laserPanel_LaserUsageTypeChangedEvent;
                     // The laser types are known once the controller is made.
                     foreach (ucLaser laser in laserPanel.laserControls.Values)
+                    {
                         laser.AdjustSizeBasedOnLaserType();
+                        // Bound before its handles exist, the usage type box shows the saved type
+                        // after Device Setup as at the start.
+                        laser.BindingContext = new BindingContext();
+                    }
+                    laserPanel.LaserUsageTypeChangedEvent += laserPanel_LaserUsageTypeChangedEvent;
                 }
+                // Status events reach the panel through its window handle, so it must exist
+                // before the controller connects, even while its tab has never been shown.
+                IntPtr handle = panel.Handle;
             }
             Laser_ReceiverServiceBase.Controllers = serviceControllers;
 
@@ -127,16 +132,16 @@ namespace LaserReceiverControlPanel
         /// <summary>
         /// Raised before the laser's configuration row holds the new usage type, and on a service
         /// thread when the service sets it, so the configuration is saved afterwards on the UI
-        /// thread. The service writes the row itself; a choice in the panel, which still holds the
-        /// focus, reaches the row when the panel validates it. A combo that is only binding holds
-        /// no focus.
+        /// thread. The service writes the row itself; a choice made in the panel reaches the row
+        /// when the panel validates its controls. A panel nobody has worked in, whose box is only
+        /// binding, is left as it is.
         /// </summary>
         private void laserPanel_LaserUsageTypeChangedEvent(object sender, LaserUsageTypeChangedEventArgs e)
         {
             ucLaser laser = ((ucControllerLaser)sender).laserControls[e.LaserNumber];
             BeginInvoke((MethodInvoker)delegate
             {
-                if (laser.ContainsFocus)
+                if (laser.ActiveControl != null)
                     laser.ValidateChildren();
                 config.WriteXml(configFolder + "\\ControllerConfig.xml");
             });

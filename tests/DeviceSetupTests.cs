@@ -131,11 +131,7 @@ namespace LaserReceiverControlPanel.Tests
                 Assert.Equal(ControllerStatus.offline, oldPanel.Controller.Status);
                 AssertStartsWithBenchReceiver(form);
             });
-            MainWindow.Run(form =>
-            {
-                AssertStartsWithBenchReceiver(form);
-                Assert.Equal(laserusagetype.Reference, ((ucControllerLaser)MainWindow.Panels(form).Single()).laserControls[1].LaserUsageType);
-            });
+            MainWindow.Run(AssertStartsWithBenchReceiver);
         }
 
         [Fact]
@@ -244,6 +240,7 @@ namespace LaserReceiverControlPanel.Tests
             Assert.Equal("Bench receiver", MainWindow.Tabs(form).TabPages.Cast<TabPage>().Single().Text);
             ucController panel = MainWindow.Panels(form).Single();
             Assert.IsType<ucController42xx>(panel);
+            Assert.Equal(laserusagetype.Reference, ((ucControllerLaser)panel).laserControls[1].LaserUsageType);
             Assert.True(Ui.WaitUntil(() => panel.Controller.Status == ControllerStatus.running));
         }
 
