@@ -181,9 +181,16 @@ namespace DevComponents.DotNetBar.Controls
 
     /// <summary>
     /// A GroupBox whose Text is the caption, with the caption and box styles the designer sets.
+    /// The designer leaves out a size left at the default: the laser panel's scan group, docked
+    /// left, spans the 350 before its splitter.
     /// </summary>
     public class GroupPanel : GroupBox
     {
+        protected override Size DefaultSize
+        {
+            get { return new Size(350, 100); }
+        }
+
         private readonly StyleBox backgroundStyle = new StyleBox();
         private readonly StyleBox style = new StyleBox();
         private readonly StyleBox captionStyle = new StyleBox();
