@@ -31,19 +31,17 @@ namespace LaserReceiverControlPanel.Tests
         };
 
         private readonly FileSnapshot savedConfig = new FileSnapshot(SavedConfig.File);
-        private readonly FileSnapshot deviceList = new FileSnapshot(AutoConfig.DeviceListFile);
+        private readonly TestNetwork network = new TestNetwork(Devices);
 
         public DeviceSetupTests()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(AutoConfig.DeviceListFile));
             SavedConfig.Write();
-            File.WriteAllLines(AutoConfig.DeviceListFile, Devices);
         }
 
         public void Dispose()
         {
             savedConfig.Dispose();
-            deviceList.Dispose();
+            network.Dispose();
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace LaserReceiverControlPanel.Tests
         public readonly DataGridView Status = new DataGridView { Dock = DockStyle.Bottom };
         public readonly ucController5110Y Panel;
         private readonly Timer messageBoxGuard = new Timer { Interval = 100 };
-        private readonly TestNetwork network = new TestNetwork("127.0.0.1");
+        private readonly TestNetwork network = TestNetwork.At("127.0.0.1");
         private readonly List<string> messageBoxes = new List<string>();
 
         public Rig5110Y(string name, bool advancedView, CalibrationParameters calibration = null)

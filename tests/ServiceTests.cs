@@ -361,7 +361,7 @@ namespace LaserReceiverControlPanel.Tests
                     for (int laser = 1; laser <= type.MaxLasers; ++laser)
                         config.Tables["ConfigurationUsageType"].Rows.Add(new object[] { null, 1, 1, device.Mac, laser });
                 }
-                network = new TestNetwork(devices.Select(d => d.IP).ToArray());
+                network = TestNetwork.At(devices.Select(d => d.IP).ToArray());
                 Directory.CreateDirectory(Path.GetDirectoryName(ConfigFile));
                 previousConfig = File.Exists(ConfigFile) ? File.ReadAllBytes(ConfigFile) : null;
                 config.WriteXml(ConfigFile);

@@ -30,7 +30,7 @@ namespace LaserReceiverControlPanel.Tests
             string[] names = controllers.Select((c, i) => "Unit " + (i + 1)).ToArray();
             SavedController[] saved = controllers.Select((c, i) => new SavedController(names[i], c.Type, i == 2)).ToArray();
             using (new FileSnapshot(SavedConfig.File))
-            using (new TestNetwork(saved.Select(c => c.IPAddress).ToArray()))
+            using (TestNetwork.At(saved.Select(c => c.IPAddress).ToArray()))
             {
                 SavedConfig.Write(saved);
 

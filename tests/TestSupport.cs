@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -33,17 +34,25 @@ namespace LaserReceiverControlPanel.Tests
     }
 
     /// <summary>
-    /// The stand-in network's device list with a device at each of the given addresses, put back
-    /// as it was when disposed: a controller connects only to an address on the list.
+    /// The stand-in network's device list with the given devices, put back as it was when
+    /// disposed: a controller connects only to an address on the list.
     /// </summary>
     sealed class TestNetwork : IDisposable
     {
         private readonly FileSnapshot deviceList = new FileSnapshot(AutoConfig.DeviceListFile);
 
-        public TestNetwork(params string[] ipAddresses)
+        public TestNetwork(IEnumerable<string> deviceLines)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(AutoConfig.DeviceListFile));
-            File.WriteAllLines(AutoConfig.DeviceListFile, ipAddresses.Select((ip, i) => String.Format("02-00-00-00-01-{0:X2},OM-4006:S{0},{1},127.0.0.1,255.0.0.0,0", i, ip)));
+            File.WriteAllLines(AutoConfig.DeviceListFile, deviceLines);
+        }
+
+        /// <summary>
+        /// A device at each of the given addresses.
+        /// </summary>
+        public static TestNetwork At(params string[] ipAddresses)
+        {
+            return new TestNetwork(ipAddresses.Select((ip, i) => String.Format("02-00-00-00-01-{0:X2},OM-4006:S{0},{1},127.0.0.1,255.0.0.0,0", i, ip)));
         }
 
         public void Dispose()

@@ -126,11 +126,11 @@ namespace Laser_ReceiverAPI
         protected override void RunCycle()
         {
             base.RunCycle();
+            float photoCurrent = PhotoCurrent;
             if (AutoAdjustReferencePower && receiverOn)
             {
-                AdjustReferencePower();
+                AdjustReferencePower(photoCurrent);
             }
-            float photoCurrent = PhotoCurrent;
             if (photoCurrent != reportedPhotoCurrent)
             {
                 reportedPhotoCurrent = photoCurrent;
@@ -138,9 +138,8 @@ namespace Laser_ReceiverAPI
             }
         }
 
-        private void AdjustReferencePower()
+        private void AdjustReferencePower(float photoCurrent)
         {
-            float photoCurrent = PhotoCurrent;
             if (photoCurrent >= minimumPhotoCurrent && photoCurrent <= maximumPhotoCurrent)
             {
                 return;
