@@ -247,7 +247,7 @@ namespace LaserReceiverControlPanel
                     // place.
                     autoMappingSettings.Add(Convert.ToUInt64("00100001001000" + yi + "00100", 2), new AutoMappings(bits[i].yi == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
-                if (bits[i].xi == signalsize.lt500 && bits[i].xq == signalsize.lt500)
+                if (bits[i].xi == signalsize.lt500 && bits[i].xq == signalsize.lt500 && bits[i].yi == signalsize.lt500)
                 {
                     settings = new SerializableDictionary<tributary, TributarySetting>();
                     settings.Add(tributary.xi, new TributarySetting(controlmode.bincustom, bits[i].xislope));
@@ -257,9 +257,8 @@ namespace LaserReceiverControlPanel
                     settings.Add(tributary.xp, new TributarySetting(controlmode.bench, slope.gs));
                     settings.Add(tributary.yp, new TributarySetting(controlmode.bench, slope.gs));
 
-                    // The layout is 14 + 1 + 4 + 1 = 20 digits, with both yi and yq digits
-                    // varying.
-                    autoMappingSettings.Add(Convert.ToUInt64("00100001000010" + yi + "1000"+yq, 2), new AutoMappings(bits[i].yq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    // The layout is 19 + 1 = 20 digits, with the yq digit in the varying place.
+                    autoMappingSettings.Add(Convert.ToUInt64("0010000100001001000" + yq, 2), new AutoMappings(bits[i].yq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
 
                 if (bits[i].yi == signalsize.lt500 && bits[i].yq == signalsize.lt500)

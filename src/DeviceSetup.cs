@@ -166,11 +166,11 @@ namespace LaserReceiverControlPanel
             }
             else if (e.AutoConfigurationState == AutoConfigurationState.error)
             {
-                // On a fatal error the cursor is not reset here; a later state message must reset
-                // it.
+                // A fatal error ends the run, so the cursor is reset here too.
                 epDeviceSetup.SetError(btnAutoConfigure, "Auto configuration failed with a fatal error.  See status bar for details...");
                 tsslStatusMessage.Text = e.TheException.Message;
                 tsslStatusMessage.ToolTipText = e.TheException.StackTrace;
+                this.Cursor = Cursors.Default;
             }
             else if (e.AutoConfigurationState == AutoConfigurationState.finishedwitherrors)
             {

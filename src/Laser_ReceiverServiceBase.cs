@@ -171,13 +171,13 @@ namespace LaserReceiverControlPanel
         public double GetOpticalPowerAdjustment()
         {
             if (!IsActiveControllerChosen5110Y()) return double.NaN;
-            if (Transmitter.Controller.ModulatorBiasControl == null) return double.NaN;
+            if (Transmitter.Controller.ModulatorDriverAmp == null) return double.NaN;
             return Transmitter.Controller.ModulatorDriverAmp.ActualRaltaVioPowerAdjustment / 100.0;
         }
         public bool SetOpticalPowerAdjustment(double powerAdjustment)
         {
             if (!IsActiveControllerChosen5110Y()) return false;
-            if (Transmitter.Controller.ModulatorBiasControl == null) return false;
+            if (Transmitter.Controller.ModulatorDriverAmp == null) return false;
             // The inverse of the scaling above: 1.5 becomes 150. Rounded to hundredths, so 0.29
             // becomes 29 and 1.257 becomes 126.
             Transmitter.Controller.ModulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)Math.Round(powerAdjustment * 100);
@@ -614,7 +614,8 @@ namespace LaserReceiverControlPanel
                     // Blocking path. It hooks the status event, clears WaitForNoop, sets the
                     // channel, then waits first for WaitForNoop and afterwards for a fresh status
                     // report. StatusReceived is reset only after the NOOP completes, so only a
-                    // status sent after the change releases the wait. Neither wait has a timeout.
+                    // status sent after the change releases the wait. Each wait gives up, and the
+                    // call fails, after ucControllerLaser.WaitTimeout.
                     if (waitUntilFinished)
                         try
                         {
@@ -622,14 +623,20 @@ namespace LaserReceiverControlPanel
                             ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.Reset();
                             ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].DesiredChannel = desiredChannel;
                             SendATEValueChangedEvent(lasercommands.NOOP);
-                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.WaitOne();
+                            if (!((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.WaitOne(ucControllerLaser.WaitTimeout))
+                                return false;
                             ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.Reset();
-                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.WaitOne();
-                            ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                            if (!((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.WaitOne(ucControllerLaser.WaitTimeout))
+                                return false;
                         }
                         catch (Exception e)
                         {
                             Trace.WriteLineIf(LogErrors, e.Message);
+                            return false;
+                        }
+                        finally
+                        {
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
                         }
                     else
                     {
@@ -663,18 +670,25 @@ namespace LaserReceiverControlPanel
                     { return true; }
                     Trace.WriteLineIf(LogInformation, string.Format("Setting Power - LaserNum {0} Power {1} Wait {2}", ActiveLaser, desiredPower, waitUntilFinished));
                     // This follows the same hook, NOOP and status wait sequence as
-                    // SetDesiredChannel, but with no inner catch. An exception here leaves the
-                    // status handler attached, and the outer catch returns false.
+                    // SetDesiredChannel, but with no inner catch: the outer catch returns false.
                     if (waitUntilFinished)
                     {
                         ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent += LaserController_StatusChangedEvent;
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.Reset();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].DesiredPower = desiredPower;
-                        SendATEValueChangedEvent(lasercommands.PowerSet);
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.WaitOne();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.Reset();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.WaitOne();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                        try
+                        {
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.Reset();
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].DesiredPower = desiredPower;
+                            SendATEValueChangedEvent(lasercommands.PowerSet);
+                            if (!((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.WaitOne(ucControllerLaser.WaitTimeout))
+                                return false;
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.Reset();
+                            if (!((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.WaitOne(ucControllerLaser.WaitTimeout))
+                                return false;
+                        }
+                        finally
+                        {
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                        }
                     }
                     else
                     {
@@ -712,17 +726,25 @@ namespace LaserReceiverControlPanel
                     { return true; }
                     Trace.WriteLineIf(LogInformation, string.Format("Setting FTF - LaserNum {0} Fine tune Frequency {1} Wait {2}", ActiveLaser, desiredFineTuneFrequency, waitUntilFinished));
                     // This uses the same blocking sequence as SetDesiredPower, with the same
-                    // unbounded waits and the same handler removal only on success.
+                    // time limit on each wait.
                     if (waitUntilFinished)
                     {
                         ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent += LaserController_StatusChangedEvent;
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.Reset();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].DesiredFineTuneFrequency = desiredFineTuneFrequency;
-                        SendATEValueChangedEvent(lasercommands.DesiredFineTuneFrequencySet);
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.WaitOne();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.Reset();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.WaitOne();
-                        ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                        try
+                        {
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.Reset();
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].DesiredFineTuneFrequency = desiredFineTuneFrequency;
+                            SendATEValueChangedEvent(lasercommands.DesiredFineTuneFrequencySet);
+                            if (!((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].WaitForNoop.WaitOne(ucControllerLaser.WaitTimeout))
+                                return false;
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.Reset();
+                            if (!((ucControllerLaser)Controllers[ActiveController]).Controller.Lasers[ActiveLaser].StatusReceived.WaitOne(ucControllerLaser.WaitTimeout))
+                                return false;
+                        }
+                        finally
+                        {
+                            ((ucControllerLaser)Controllers[ActiveController]).Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                        }
                     }
                     else
                     {

@@ -30,10 +30,10 @@ namespace LaserReceiverControlPanel
             this.modulatorDriverAmp = modulatorDriverAmp;
             modulatorDriverAmp.DriverAmpDefaultsRead = false;
 
-            // The loop ends only when another thread sets DriverAmpDefaultsRead back to true, so
-            // the constructor blocks until that happens. Clearing the flag first means the fields
-            // below are read only after a new read of the device has finished.
-            while (!modulatorDriverAmp.DriverAmpDefaultsRead)
+            // The loop ends when another thread sets DriverAmpDefaultsRead back to true, or after
+            // 20 seconds without an answer, when the fields show the values last read. Clearing the
+            // flag first means the fields below are read only after a new read of the device.
+            for (int waited = 0; !modulatorDriverAmp.DriverAmpDefaultsRead && waited < 20000; waited += 20)
                 Thread.Sleep(20);
 
             // Settings are looked up by these 14 pot name strings. The same names and the same
@@ -412,9 +412,8 @@ namespace LaserReceiverControlPanel
             modulatorDriverAmp.SetMinVoltage("YQ G2", (float)YQVG2Min);
             modulatorDriverAmp.SetMaxVoltage("YQ G2", (float)YQVG2Max);
 
-            // This converts back to hundredths, and the cast truncates instead of rounding. A
-            // value of 2.567 becomes 256.
-            modulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)(diPowerAdjustment.Value * 100.0d);
+            // This converts back to hundredths, rounded, so 0.29 becomes 29 and 2.567 becomes 257.
+            modulatorDriverAmp.DesiredRaltaVioPowerAdjustment = (int)Math.Round(diPowerAdjustment.Value * 100.0d);
 
             // This clears the flag in the same way as the constructor, so the next wait on it
             // lasts until a fresh read of the device.

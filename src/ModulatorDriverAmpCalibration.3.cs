@@ -110,10 +110,10 @@ namespace LaserReceiverControlPanel
             // rather than the default.
             System.Windows.Forms.Cursor nextCursor = this.Cursor;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            // The loop ends only when DriverAmpDefaultsRead reads true again, and nothing in this
-            // method sets it. Until then the window handles no messages while it sleeps in 20 ms
+            // The loop ends when DriverAmpDefaultsRead reads true again, or after 20 seconds
+            // without an answer. Until then the window handles no messages while it sleeps in 20 ms
             // steps.
-            while (!modulatorDriverAmp.DriverAmpDefaultsRead)
+            for (int waited = 0; !modulatorDriverAmp.DriverAmpDefaultsRead && waited < 20000; waited += 20)
                 System.Threading.Thread.Sleep(20);               // wait for new, correct limits in Driverdefaults
             this.Cursor = nextCursor;
         }

@@ -143,8 +143,9 @@ namespace LaserReceiverControlPanel
         public virtual void AddModelSpecificControls()
         {
             // The base panel drives a generic ControllerBase. Model panels override this to create
-            // their own controller and hook the same status handler.
+            // their own controller, place the status strip and hook the same status handler.
             controller = new Laser_ReceiverAPI.ControllerBase(name, controllerType, macAddress, ipAddress, "", false, calibrationParameters);
+            pnlController.Controls.Add(ssMain);
             Controller.ControllerStatusEvent += new EventHandler<Laser_ReceiverAPI.ControllerStatusEventArgs>(laserController_ControllerStatusEvent);
         }
         /// <summary>
@@ -272,7 +273,7 @@ namespace LaserReceiverControlPanel
                 // Assumes a communicationerror event always carries an
                 // ExceptionCommuicationsError; any other exception type makes this cast throw.
                 Laser_ReceiverAPI.ExceptionCommuicationsError ex = (Laser_ReceiverAPI.ExceptionCommuicationsError)e.Exception;
-                MessageBox.Show(string.Format("Command Sent     --> {0}\nResponse         <-- {1}", ex.OutputCommand, ex.TimeWaited), e.Message, MessageBoxButtons.OK);
+                MessageBox.Show(string.Format("Command Sent     --> {0}\nTime Waited          {1}", ex.OutputCommand, ex.TimeWaited), e.Message, MessageBoxButtons.OK);
             }
         }
         #endregion

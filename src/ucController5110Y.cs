@@ -51,7 +51,7 @@ namespace LaserReceiverControlPanel
             this.Controller.ModulatorDriverAmpStatusChangedEvent += new EventHandler<ModulatorDriverAmpStatusEventArgs>(Controller_ModulatorDriverAmpStatusChangedEvent);
 
             // These are static service events, so every instance subscribes on the shared event,
-            // and nothing shown here unsubscribes.
+            // and Dispose unsubscribes.
             Laser_ReceiverServiceBase.ATEModulatorValueChangedEvent += new EventHandler<ATEModulatorChangedEventArgs>(Laser_ReceiverServiceBase_ATEModulatorValueChangedEvent);
             Laser_ReceiverServiceBase.ATEDriverAmpValueChangedEvent += new EventHandler<ATEDriverAmpChangedEventArgs>(Laser_ReceiverServiceBase_ATEDriverAmpValueChangedEvent);
         }
@@ -113,7 +113,7 @@ namespace LaserReceiverControlPanel
 
             // Clears any earlier laser controls so this method can rebuild the view again.
             this.laserControls.Clear();
-            foreach (Control Control in pnlController.Controls)
+            foreach (Control Control in new System.Collections.ArrayList(pnlController.Controls))
             {
                 if (Control.GetType() == typeof(ucLaser))
                 {
@@ -327,6 +327,13 @@ namespace LaserReceiverControlPanel
         {
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            Laser_ReceiverServiceBase.ATEModulatorValueChangedEvent -= Laser_ReceiverServiceBase_ATEModulatorValueChangedEvent;
+            Laser_ReceiverServiceBase.ATEDriverAmpValueChangedEvent -= Laser_ReceiverServiceBase_ATEDriverAmpValueChangedEvent;
+            base.Dispose(disposing);
+        }
+
         public void AddModulator(bool enabled)
         {
             // The modulator uses the top-right cell of the 2x2 grid, with the same cell size as
@@ -338,7 +345,7 @@ namespace LaserReceiverControlPanel
             // Clears laserControls before and after placing the modulator; this is why
             // AddLaserControl has to run after this method.
             this.laserControls.Clear();
-            foreach (Control Control in pnlController.Controls)
+            foreach (Control Control in new System.Collections.ArrayList(pnlController.Controls))
             {
                 if (Control.GetType() == typeof(ucYYModulator))
                 {
@@ -371,7 +378,7 @@ namespace LaserReceiverControlPanel
             int parentHeight = (this.pnlController.Height - 135) / 2;
 
             this.laserControls.Clear();
-            foreach (Control Control in pnlController.Controls)
+            foreach (Control Control in new System.Collections.ArrayList(pnlController.Controls))
             {
                 if (Control.GetType() == typeof(ucModulatorDriverAmp))
                 {

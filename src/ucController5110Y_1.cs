@@ -49,13 +49,11 @@ namespace LaserReceiverControlPanel
 
             laserControls.Clear();
             //Remove ucLasers
-            foreach (System.Windows.Forms.Control c in this.pnlController.Controls)
+            foreach (System.Windows.Forms.Control c in new System.Collections.ArrayList(this.pnlController.Controls))
             {
                 // An exact type match, so subclasses of ucLaser are not removed here.
                 if (c.GetType() == typeof(ucLaser))
                 {
-                    // Removing while enumerating the same collection can throw or skip controls;
-                    // this is only harmless while at most one match is present.
                     this.pnlController.Controls.RemoveByKey(c.Name);
                 }
             }
@@ -209,7 +207,7 @@ namespace LaserReceiverControlPanel
             // added afterwards.
             laserControls.Clear();
             //Remove modulators
-            foreach (System.Windows.Forms.Control c in this.pnlController.Controls)
+            foreach (System.Windows.Forms.Control c in new System.Collections.ArrayList(this.pnlController.Controls))
             {
                 if (c.GetType() == typeof(ucYYModulator))
                 {

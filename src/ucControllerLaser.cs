@@ -19,6 +19,11 @@ namespace LaserReceiverControlPanel
         protected byte numberOfLasers;
         // Keep hashtable for laser controls
         public Dictionary<byte, ucLaser> laserControls = new Dictionary<byte, ucLaser>();
+        /// <summary>
+        /// How long, in milliseconds, a set that waits gives the laser to finish the command and
+        /// to report its status again before it reports failure.
+        /// </summary>
+        public const int WaitTimeout = 20000;
 
         /// <summary>
         /// Re-raised with this control as sender, so listeners subscribe here rather than to the
@@ -146,8 +151,8 @@ namespace LaserReceiverControlPanel
 
         /// <summary>
         /// Returns true at once when the channel already matches, but still waits for power when
-        /// asked. Throws if the controller is not running. In waiting mode any exception returns
-        /// false.
+        /// asked. Throws if the controller is not running. In waiting mode any exception, or no
+        /// answer within WaitTimeout, returns false.
         /// </summary>
         public bool SetDesiredChannel(LaserBase laser, int desiredChannel, bool waitUntilFinished)
         {
@@ -186,18 +191,22 @@ namespace LaserReceiverControlPanel
                     // laserControls is keyed by laser number; a number with no control throws
                     // KeyNotFoundException.
                     this.BeginInvoke(new UpdateDelegate(laserControls[laser.LaserNumber].UpdateFromATE), args);
-                    laser.WaitForNoop.WaitOne();
+                    if (!laser.WaitForNoop.WaitOne(WaitTimeout))
+                        return false;
                     // Reset after the noop signal so only a status change that comes after the
                     // command counts.
                     laser.StatusReceived.Reset();
-                    laser.StatusReceived.WaitOne();
+                    if (!laser.StatusReceived.WaitOne(WaitTimeout))
+                        return false;
                     WaitForPowerToReturn(laser);
-                    // Skipped if anything above throws, which leaves the handler subscribed.
-                    this.Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
                 }
                 catch (Exception)
                 {
                     return false;
+                }
+                finally
+                {
+                    this.Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
                 }
             }
             else
@@ -241,14 +250,22 @@ namespace LaserReceiverControlPanel
             if (waitUntilFinished)
             { // set and wait for the power to come back
                 this.Controller.StatusChangedEvent += LaserController_StatusChangedEvent;
-                laser.WaitForNoop.Reset();
-                laser.DesiredPower = desiredPower;
-                object[] args = new object[] { lasercommands.Power };
-                this.BeginInvoke(new UpdateDelegate(laserControls[laser.LaserNumber].UpdateFromATE), args);
-                laser.WaitForNoop.WaitOne();
-                laser.StatusReceived.Reset();
-                laser.StatusReceived.WaitOne();
-                this.Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                try
+                {
+                    laser.WaitForNoop.Reset();
+                    laser.DesiredPower = desiredPower;
+                    object[] args = new object[] { lasercommands.Power };
+                    this.BeginInvoke(new UpdateDelegate(laserControls[laser.LaserNumber].UpdateFromATE), args);
+                    if (!laser.WaitForNoop.WaitOne(WaitTimeout))
+                        return false;
+                    laser.StatusReceived.Reset();
+                    if (!laser.StatusReceived.WaitOne(WaitTimeout))
+                        return false;
+                }
+                finally
+                {
+                    this.Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                }
             }
             else
             { // just set the power and get out
@@ -304,14 +321,22 @@ namespace LaserReceiverControlPanel
             if (waitUntilFinished)
             { // set and wait for the status to come back
                 this.Controller.StatusChangedEvent += LaserController_StatusChangedEvent;
-                laser.WaitForNoop.Reset();
-                laser.DesiredFineTuneFrequency = desiredFineTuneFrequency;
-                object[] args = new object[] { lasercommands.FineTuneFrequency };
-                this.BeginInvoke(new UpdateDelegate(laserControls[laser.LaserNumber].UpdateFromATE), args);
-                laser.WaitForNoop.WaitOne();
-                laser.StatusReceived.Reset();
-                laser.StatusReceived.WaitOne();
-                this.Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                try
+                {
+                    laser.WaitForNoop.Reset();
+                    laser.DesiredFineTuneFrequency = desiredFineTuneFrequency;
+                    object[] args = new object[] { lasercommands.FineTuneFrequency };
+                    this.BeginInvoke(new UpdateDelegate(laserControls[laser.LaserNumber].UpdateFromATE), args);
+                    if (!laser.WaitForNoop.WaitOne(WaitTimeout))
+                        return false;
+                    laser.StatusReceived.Reset();
+                    if (!laser.StatusReceived.WaitOne(WaitTimeout))
+                        return false;
+                }
+                finally
+                {
+                    this.Controller.StatusChangedEvent -= LaserController_StatusChangedEvent;
+                }
             }
             else
             { // just set the frequency and get out
@@ -379,12 +404,11 @@ namespace LaserReceiverControlPanel
             int X = pnlController.Width / 2;
             int Y = (pnlController.Height - 135) / 2;
             laserControls.Clear();
-            foreach (Control c in pnlController.Controls)
+            foreach (Control c in new System.Collections.ArrayList(pnlController.Controls))
             {
                 if (c.GetType() == typeof(ucLaser))
                 {
-                    // Removes from the collection that foreach is iterating; Windows Forms throws
-                    // on that modification.
+                    // Removes from the panel, not from the copy that foreach is iterating.
                     pnlController.Controls.RemoveByKey(c.Name);
                 }
             }

@@ -387,7 +387,10 @@ namespace LaserReceiverControlPanel
             {
                 MessageBox.Show(e.Message,"Exception occured updating laser values.");
             }
-            updatingValues = false;
+            finally
+            {
+                updatingValues = false;
+            }
         }
 
         /// <summary>

@@ -152,12 +152,11 @@ namespace LaserReceiverControlPanel
         /// </summary>
         public void UpdateValues()
         {
-            // Loads the sliders once. They are not reloaded until something clears
-            // defaultsRegistered.
+            // Loads the sliders once. SetDefaultValues sets defaultsRegistered when it has loaded
+            // them, and they are not reloaded until something clears it.
             if (!defaultsRegistered)
             {
                 SetDefaultValues();
-                defaultsRegistered = true;
             }
         }
         /// <summary>
@@ -209,6 +208,7 @@ namespace LaserReceiverControlPanel
             SetSliderTextAndValue(sldYQVD2, "YQ D2");
 
             updatingValues = false;
+            defaultsRegistered = true;
         }
         private void sldXIVDD1_ValueChanged(object sender, EventArgs e)
         {
@@ -455,6 +455,7 @@ namespace LaserReceiverControlPanel
             // changed limits, because they set slider ranges and voltages.
             ModulatorDriverAmpCalibration c = new ModulatorDriverAmpCalibration(ModulatorDriverAmp);
             c.ShowDialog(this);
+            c.Dispose();
             defaultsRegistered = false;
             this.UpdateValues();        //needed to refresh the values
         }

@@ -93,16 +93,16 @@ namespace LaserReceiverControlPanel
 
             if (btnEnableReceiver.BackColor == System.Drawing.Color.Lime)
             {
-                btnEnableReceiver.Text = "Off";
-                // The color is set after the controller call, so if the call throws, the state
-                // read from the color stays unchanged.
+                // The text and color are set after the controller call, so if the call throws, the
+                // button still shows the state it had.
                 laserController.SetReceiverOff();
+                btnEnableReceiver.Text = "Off";
                 btnEnableReceiver.BackColor = System.Drawing.SystemColors.ControlDark;
             }
             else
             {
-                btnEnableReceiver.Text = "On";
                 laserController.SetReceiverOn();
+                btnEnableReceiver.Text = "On";
                 btnEnableReceiver.BackColor = System.Drawing.Color.Lime;
             }
         }

@@ -93,6 +93,11 @@ namespace LaserReceiverControlPanel.Tests
             Assert.Equal(controlmode.bench, above.TributarySettings[tributary.xp].ControlMode);
             Assert.Equal(controlmode.bench, above.TributarySettings[tributary.yp].ControlMode);
             Assert.True(above.ResetNeeded);
+
+            // YQ alone is found too, and as "No signal" is never above 500 no key has the group
+            // 00101.
+            Assert.Equal(modulatormode.antifade, table[Key("00100", "00100", "00100", "10001")].Mode);
+            Assert.DoesNotContain(table.Keys, key => Enumerable.Range(0, 4).Any(group => (key >> (5 * group) & 31) == 5));
         }
 
         [Fact]

@@ -132,6 +132,10 @@ namespace LaserReceiverControlPanel.Tests
                     Assert.Equal(controllerstatus.running, client.GetControllerStatus());
                     Assert.True(client.Disconnect());
                     Assert.True(Eventually(() => client.GetControllerStatus() == controllerstatus.offline));
+                    // A set that waits on a controller that does not answer fails after the time
+                    // limit, and leaves no status handler behind.
+                    Assert.True(client.SetActiveLaser(1));
+                    Assert.False(client.SetDesiredPower(9.0, true));
 
                     Assert.True(client.SetActiveControllerByName(badAddress.Name));
                     Assert.False(client.ConnectAndWait(500));
@@ -141,6 +145,8 @@ namespace LaserReceiverControlPanel.Tests
                     Laser_ReceiverServiceBase.Controllers.Remove(badAddress.Name);
                     Assert.Equal(controllerstatus.unknown, client.GetControllerStatus());
                 });
+                Delegate handlers = (Delegate)typeof(LaserControllerBase).GetField("StatusChangedEvent", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(((ucControllerLaser)app.Panel(Om2012)).Controller);
+                Assert.DoesNotContain(handlers.GetInvocationList(), handler => handler.Target is Laser_ReceiverServiceBase);
             }
         }
 
