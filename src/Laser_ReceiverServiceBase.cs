@@ -364,7 +364,7 @@ namespace LaserReceiverControlPanel
             var ftf = (short)(Math.Round((desiredFrequency - ((chan - 1) * gridspacing) - frequency1) * 1e6));
             // The channel is set and waited on before the fine-tune offset, because the offset is
             // measured from that channel. Both calls block until the controller reports
-            // completion.
+            // completion or the wait's time limit passes.
             SetDesiredChannel(chan, true);
             SetDesiredFineTuneFrequency(ftf, true);
         }
