@@ -8,7 +8,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using System.Xml.Serialization;
-using Teroid.UI.LinearGauge;
+using Teroid.LinearGauge;
 
 namespace LaserReceiverControlPanel
 {

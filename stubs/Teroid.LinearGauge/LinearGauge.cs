@@ -242,12 +242,3 @@ namespace Teroid.LinearGauge
         }
     }
 }
-
-namespace Teroid.UI.LinearGauge
-{
-    // The program imports this namespace (ucYYModulator.2.cs) but uses nothing from it. A namespace
-    // exists in an assembly only through a type, hence this marker.
-    internal class NamespaceMarker
-    {
-    }
-}
