@@ -14,7 +14,7 @@ namespace LaserReceiverControlPanel
     public class HelpComponent : Office2007Form
     {
         private IContainer components;
-        private Button button1;
+        private Button btnClose;
         private StyleManager styleManager1;
         private WebBrowser wbHelp;
 
@@ -25,11 +25,9 @@ namespace LaserReceiverControlPanel
         public HelpComponent(componenthelptype type)
         {
             this.InitializeComponent();
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(HelpComponent));
-            componenthelptype helptype = type;
-            if (helptype != componenthelptype.driveramp)
+            if (type != componenthelptype.driveramp)
             {
-                switch (helptype)
+                switch (type)
                 {
                     case componenthelptype.laser:
                         this.Text = "Laser Help";
@@ -52,7 +50,7 @@ namespace LaserReceiverControlPanel
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             // Hide rather than Close keeps the form and its loaded page alive for reuse by the
             // caller.
@@ -72,17 +70,17 @@ namespace LaserReceiverControlPanel
         {
             this.components = new Container();
             ComponentResourceManager manager = new ComponentResourceManager(typeof(HelpComponent));
-            this.button1 = new Button();
+            this.btnClose = new Button();
             this.styleManager1 = new StyleManager(this.components);
             this.wbHelp = new WebBrowser();
             base.SuspendLayout();
-            this.button1.Location = new System.Drawing.Point(0x198, 13);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(0x4b, 0x17);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Close";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.btnClose.Location = new System.Drawing.Point(0x198, 13);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(0x4b, 0x17);
+            this.btnClose.TabIndex = 1;
+            this.btnClose.Text = "Close";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.styleManager1.ManagerStyle = DevComponents.DotNetBar.eStyle.Office2007Silver;
             this.styleManager1.MetroColorParameters = new DevComponents.DotNetBar.Metro.ColorTables.MetroColorGeneratorParameters(System.Drawing.Color.White, System.Drawing.Color.FromArgb(0xff, 0xa3, 0x1a));
             this.wbHelp.Dock = DockStyle.Left;
@@ -98,7 +96,7 @@ namespace LaserReceiverControlPanel
             base.ClientSize = new System.Drawing.Size(0x1eb, 310);
             base.ControlBox = false;
             base.Controls.Add(this.wbHelp);
-            base.Controls.Add(this.button1);
+            base.Controls.Add(this.btnClose);
             this.DoubleBuffered = true;
             this.EnableGlass = false;
             base.FlattenMDIBorder = false;
