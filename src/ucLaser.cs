@@ -111,8 +111,7 @@ namespace LaserReceiverControlPanel
             {                
                 if (Controls.Contains(epAdvanced))
                 {                    
-                    System.Drawing.Size s = epAdvanced.Size;
-                    int sizeOfAdvPanel = s.Height;
+                    int sizeOfAdvPanel = epAdvanced.Size.Height;
                     pnlLaserControls.Size = new System.Drawing.Size(pnlLaserControls.Size.Width, pnlLaserControls.Size.Height + sizeOfAdvPanel);
                     this.Controls.Remove(epAdvanced);                    
                 }                               
@@ -215,10 +214,10 @@ namespace LaserReceiverControlPanel
             try
             {
                 // Turning the timer off and on restarts its 120 s countdown. Each call to
-                // UpdateValues postpones the timeout error in timer1_Tick. This happens before the
-                // null and connection checks, so every call counts.
-                timer1.Enabled = false;
-                timer1.Enabled = true;
+                // UpdateValues postpones the timeout error in tmrStatusTimeout_Tick. This happens
+                // before the null and connection checks, so every call counts.
+                tmrStatusTimeout.Enabled = false;
+                tmrStatusTimeout.Enabled = true;
                 sldrFineTune.Minimum = -laserController.Lasers[laserNumber].MaximumFineTune;
                 sldrFineTune.Maximum = laserController.Lasers[laserNumber].MaximumFineTune;
                 //if this is an ITLAsantur, get rid of controls in the GUI.
@@ -409,7 +408,7 @@ namespace LaserReceiverControlPanel
                     else if (Laser.DesiredChannel >= nudChannel.Maximum)
                         nudChannel.Value = nudChannel.Maximum;
                     else
-                        nudChannel.Value = (decimal)Laser.DesiredChannel;                        
+                        nudChannel.Value = Laser.DesiredChannel;                        
                     break;
                 case lasercommands.power:
                     if ((decimal)Laser.DesiredPower < nudPower.Minimum)
@@ -426,9 +425,9 @@ namespace LaserReceiverControlPanel
                 case lasercommands.FineTuneFrequency:
                     sldrFineTune.Value = 0;
                     if (Laser.DesiredFineTuneFrequency > this.iiFineTune.MaxValue)
-                        this.iiFineTune.Value = (int)this.iiFineTune.MaxValue;
+                        this.iiFineTune.Value = this.iiFineTune.MaxValue;
                     else if (Laser.DesiredFineTuneFrequency < this.iiFineTune.MinValue)
-                        this.iiFineTune.Value = (int)this.iiFineTune.MinValue;
+                        this.iiFineTune.Value = this.iiFineTune.MinValue;
                     else
                         this.iiFineTune.Value = Laser.DesiredFineTuneFrequency;
                     
@@ -582,7 +581,7 @@ namespace LaserReceiverControlPanel
             diPower.Value = (double)nudPower.Value;
             if (!connected || this.updatingValues)
                 return;
-            Laser.DesiredPower = (double)diPower.Value;
+            Laser.DesiredPower = diPower.Value;
         }
 
         private void sldrFineTune_ValueChanged(object sender, EventArgs e)
@@ -644,10 +643,10 @@ namespace LaserReceiverControlPanel
             }
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void btnHelp_Click(object sender, EventArgs e)
         {
             this.helpComponent.StartPosition = FormStartPosition.Manual;
-            System.Drawing.Point p = buttonX1.Location;
+            System.Drawing.Point p = btnHelp.Location;
             // Puts the help window 30 px right of the "?" button, converted to screen coordinates.
             // The same instance is reused and shown only if hidden.
             p.X = p.X + 30;
@@ -670,12 +669,12 @@ namespace LaserReceiverControlPanel
 
         }
 
-        private void expandablePanel1_SizeChanged(object sender, EventArgs e)
+        private void epAdvanced_SizeChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void expandablePanel1_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
+        private void epAdvanced_ExpandedChanged(object sender, DevComponents.DotNetBar.ExpandedChangeEventArgs e)
         {
             if (e.NewExpandedValue == true)
             {
@@ -709,7 +708,7 @@ namespace LaserReceiverControlPanel
         /// Raised only when UpdateValues has not run for a whole timer interval. The error stays on
         /// lblTitle until UpdateValues finds a supported, present laser and clears it.
         /// </summary>
-        private void timer1_Tick(object sender, EventArgs e)
+        private void tmrStatusTimeout_Tick(object sender, EventArgs e)
         {
             errorProvider1.SetError(lblTitle, "Timed out waiting for laser status.  Reconnection or power cycle of Contoso hardware may be required.");
         }
@@ -796,7 +795,7 @@ namespace LaserReceiverControlPanel
         {
             // The button caption is the scan state. "Start Scan" means idle, so the caption set in
             // bwSweepOrScan_ProgressChanged must match this literal exactly.
-            if ((string)btnStartSweep.Text == "Start Scan")
+            if (btnStartSweep.Text == "Start Scan")
             {
                 // The scan handler is attached only for the length of one scan and detached on
                 // ScanState.stopped. Repeated starts therefore do not stack handlers.
@@ -905,7 +904,7 @@ namespace LaserReceiverControlPanel
             this.bpEmitting = new System.Windows.Forms.PictureBox();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
             this.pnlLaser = new DevComponents.DotNetBar.PanelEx();
-            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.btnHelp = new DevComponents.DotNetBar.ButtonX();
             this.lblTitle = new DevComponents.DotNetBar.LabelX();
             this.lblLaserNumber = new DevComponents.DotNetBar.LabelX();
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
@@ -941,7 +940,7 @@ namespace LaserReceiverControlPanel
             this.btnStartJump = new System.Windows.Forms.Button();
             this.expandableSplitter1 = new DevComponents.DotNetBar.ExpandableSplitter();
             this.bwSweepOrScan = new System.ComponentModel.BackgroundWorker();
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.tmrStatusTimeout = new System.Windows.Forms.Timer(this.components);
             this.pnlLaserControls.SuspendLayout();
             this.pnlSettings.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.diWavelength)).BeginInit();
@@ -1645,7 +1644,7 @@ namespace LaserReceiverControlPanel
             // 
             this.pnlLaser.CanvasColor = System.Drawing.SystemColors.Control;
             this.pnlLaser.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
-            this.pnlLaser.Controls.Add(this.buttonX1);
+            this.pnlLaser.Controls.Add(this.btnHelp);
             this.pnlLaser.Controls.Add(this.lblTitle);
             this.pnlLaser.Controls.Add(this.lblLaserNumber);
             this.pnlLaser.DisabledBackColor = System.Drawing.Color.Empty;
@@ -1667,19 +1666,19 @@ namespace LaserReceiverControlPanel
             this.pnlLaser.TabIndex = 44;
             this.pnlLaser.Click += new System.EventHandler(this.pnlLaser_Click);
             // 
-            // buttonX1
+            // btnHelp
             // 
-            this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonX1.Location = new System.Drawing.Point(675, 5);
-            this.buttonX1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new System.Drawing.Size(34, 32);
-            this.buttonX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2003;
-            this.buttonX1.TabIndex = 24;
-            this.buttonX1.Text = "?";
-            this.buttonX1.Click += new System.EventHandler(this.buttonX1_Click);
+            this.btnHelp.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnHelp.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnHelp.Location = new System.Drawing.Point(675, 5);
+            this.btnHelp.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(34, 32);
+            this.btnHelp.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2003;
+            this.btnHelp.TabIndex = 24;
+            this.btnHelp.Text = "?";
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // lblTitle
             // 
@@ -2117,8 +2116,8 @@ namespace LaserReceiverControlPanel
             this.epAdvanced.TitleStyle.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.MenuText;
             this.epAdvanced.TitleStyle.GradientAngle = 90;
             this.epAdvanced.TitleText = "Advanced Laser Settings";
-            this.epAdvanced.ExpandedChanged += new DevComponents.DotNetBar.ExpandChangeEventHandler(this.expandablePanel1_ExpandedChanged);
-            this.epAdvanced.SizeChanged += new System.EventHandler(this.expandablePanel1_SizeChanged);
+            this.epAdvanced.ExpandedChanged += new DevComponents.DotNetBar.ExpandChangeEventHandler(this.epAdvanced_ExpandedChanged);
+            this.epAdvanced.SizeChanged += new System.EventHandler(this.epAdvanced_SizeChanged);
             // 
             // gpCleanJump
             // 
@@ -2483,10 +2482,10 @@ namespace LaserReceiverControlPanel
             this.bwSweepOrScan.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwSweepOrScan_DoWork_1);
             this.bwSweepOrScan.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwSweepOrScan_ProgressChanged);
             // 
-            // timer1
+            // tmrStatusTimeout
             // 
-            this.timer1.Interval = 120000;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.tmrStatusTimeout.Interval = 120000;
+            this.tmrStatusTimeout.Tick += new System.EventHandler(this.tmrStatusTimeout_Tick);
             // 
             // ucLaser
             // 
@@ -2575,7 +2574,7 @@ namespace LaserReceiverControlPanel
         private DevComponents.DotNetBar.LabelX labelX10;
         private DevComponents.DotNetBar.LabelX lblTitle;
         private DevComponents.DotNetBar.Controls.CircularProgress cpFineTune;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX btnHelp;
         private DevComponents.DotNetBar.LabelX labelX9;
         private DevComponents.DotNetBar.StyleManager styleManager1;
         private DevComponents.DotNetBar.ExpandablePanel epAdvanced;
@@ -2602,7 +2601,7 @@ namespace LaserReceiverControlPanel
         private DevComponents.Editors.DoubleInput diNextFrequency;
         private DevComponents.Editors.DoubleInput diScanSpeed;
         private DevComponents.Editors.DoubleInput diScanRange;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer tmrStatusTimeout;
         
     }
 }
