@@ -86,7 +86,7 @@ namespace LaserReceiverControlPanel
             this.panel3 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.pnModulatorDriverAmp = new DevComponents.DotNetBar.PanelEx();
-            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.btnHelp = new DevComponents.DotNetBar.ButtonX();
             this.label1 = new System.Windows.Forms.Label();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.bsConfiguration)).BeginInit();
@@ -307,7 +307,7 @@ namespace LaserReceiverControlPanel
             this.sldYIVD1.Text = "n/a";
             this.sldYIVD1.Value = 0;
             this.sldYIVD1.Visible = false;
-            this.sldYIVD1.ValueChanged += new System.EventHandler(this.sldYIVDD1_ValueChanged);
+            this.sldYIVD1.ValueChanged += new System.EventHandler(this.sldYIVD1_ValueChanged);
             // 
             // sldYIVG1
             // 
@@ -418,7 +418,7 @@ namespace LaserReceiverControlPanel
             this.sldXQVG1.Tag = "G1={0:0.000}({1})";
             this.sldXQVG1.Text = "n/a";
             this.sldXQVG1.Value = 0;
-            this.sldXQVG1.ValueChanged += new System.EventHandler(this.sldXQVG1_ValueChanged_1);
+            this.sldXQVG1.ValueChanged += new System.EventHandler(this.sldXQVG1_ValueChanged);
             // 
             // sldXQVD2
             // 
@@ -753,7 +753,7 @@ namespace LaserReceiverControlPanel
             this.sldXIVD1.Text = "n/a";
             this.sldXIVD1.Value = 0;
             this.sldXIVD1.Visible = false;
-            this.sldXIVD1.ValueChanged += new System.EventHandler(this.sldXIVDD1_ValueChanged);
+            this.sldXIVD1.ValueChanged += new System.EventHandler(this.sldXIVD1_ValueChanged);
             // 
             // sldXIVG1
             // 
@@ -941,7 +941,7 @@ namespace LaserReceiverControlPanel
             // 
             this.pnModulatorDriverAmp.CanvasColor = System.Drawing.SystemColors.Control;
             this.pnModulatorDriverAmp.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.pnModulatorDriverAmp.Controls.Add(this.buttonX1);
+            this.pnModulatorDriverAmp.Controls.Add(this.btnHelp);
             this.pnModulatorDriverAmp.Controls.Add(this.label1);
             this.pnModulatorDriverAmp.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnModulatorDriverAmp.Location = new System.Drawing.Point(0, 0);
@@ -956,19 +956,19 @@ namespace LaserReceiverControlPanel
             this.pnModulatorDriverAmp.Style.GradientAngle = 90;
             this.pnModulatorDriverAmp.TabIndex = 44;
             // 
-            // buttonX1
+            // btnHelp
             // 
-            this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX1.FocusOnLeftMouseButtonDown = true;
-            this.buttonX1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonX1.Location = new System.Drawing.Point(944, 4);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new System.Drawing.Size(23, 21);
-            this.buttonX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX1.TabIndex = 24;
-            this.buttonX1.Text = "?";
-            this.buttonX1.Click += new System.EventHandler(this.buttonX1_Click);
+            this.btnHelp.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnHelp.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnHelp.FocusOnLeftMouseButtonDown = true;
+            this.btnHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnHelp.Location = new System.Drawing.Point(944, 4);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(23, 21);
+            this.btnHelp.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnHelp.TabIndex = 24;
+            this.btnHelp.Text = "?";
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // label1
             // 
@@ -1072,7 +1072,7 @@ namespace LaserReceiverControlPanel
         private DevComponents.DotNetBar.LabelX lblXQ2CrossPoint;
         private DevComponents.DotNetBar.ButtonX btnPowerOffXY;
         private DevComponents.DotNetBar.ButtonX btnSendPowerOnXY;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX btnHelp;
         private System.Windows.Forms.ToolTip toolTip1;
     }
 }

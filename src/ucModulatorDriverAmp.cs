@@ -210,7 +210,7 @@ namespace LaserReceiverControlPanel
             updatingValues = false;
             defaultsRegistered = true;
         }
-        private void sldXIVDD1_ValueChanged(object sender, EventArgs e)
+        private void sldXIVD1_ValueChanged(object sender, EventArgs e)
         {
             if (updatingValues) return;
 
@@ -232,7 +232,7 @@ namespace LaserReceiverControlPanel
         }
 
 
-        private void sldYIVDD1_ValueChanged(object sender, EventArgs e)
+        private void sldYIVD1_ValueChanged(object sender, EventArgs e)
         {
             if (updatingValues) return;
 
@@ -335,7 +335,7 @@ namespace LaserReceiverControlPanel
             ModulatorDriverAmp.SetStep("XQ D2", (byte)sldXQVD2.Value);
         }
 
-        private void sldXQVG1_ValueChanged_1(object sender, EventArgs e)
+        private void sldXQVG1_ValueChanged(object sender, EventArgs e)
         {
             if (updatingValues) return;
             DefaultsRegistered = false;
@@ -365,9 +365,9 @@ namespace LaserReceiverControlPanel
         {
             // Minimum and Maximum are set before Value so the new step falls within the new range.
             // Setting Value raises ValueChanged, which updatingValues suppresses.
-            slider.Minimum = (int)ModulatorDriverAmp.DriverAmpSettings[name].ActualMinPotSetting;
-            slider.Maximum = (int)ModulatorDriverAmp.DriverAmpSettings[name].ActualMaxPotSetting;
-            slider.Value = (int)ModulatorDriverAmp.DriverAmpSettings[name].ActualStep; 
+            slider.Minimum = ModulatorDriverAmp.DriverAmpSettings[name].ActualMinPotSetting;
+            slider.Maximum = ModulatorDriverAmp.DriverAmpSettings[name].ActualMaxPotSetting;
+            slider.Value = ModulatorDriverAmp.DriverAmpSettings[name].ActualStep; 
             SetSliderText(slider,name);
         }
         private void SetSliderText(Slider slider, string name)
@@ -507,10 +507,10 @@ namespace LaserReceiverControlPanel
         }
 
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void btnHelp_Click(object sender, EventArgs e)
         {
             helpComponent.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            Point pt = buttonX1.Location;
+            Point pt = btnHelp.Location;
             pt.X += 30;
             // Places the help window 30 px right of the help button, converted to screen
             // coordinates.
