@@ -16,7 +16,7 @@ namespace LaserReceiverControlPanel
             this.label1 = new System.Windows.Forms.Label();
             this.lblPDInputPower = new System.Windows.Forms.Label();
             this.lblXPDPower = new System.Windows.Forms.Label();
-            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.btnHelp = new DevComponents.DotNetBar.ButtonX();
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.chkAutomatic = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.btnSignalMode = new DevComponents.DotNetBar.ButtonX();
@@ -101,7 +101,7 @@ namespace LaserReceiverControlPanel
             this.pnlLaser.Controls.Add(this.label1);
             this.pnlLaser.Controls.Add(this.lblPDInputPower);
             this.pnlLaser.Controls.Add(this.lblXPDPower);
-            this.pnlLaser.Controls.Add(this.buttonX3);
+            this.pnlLaser.Controls.Add(this.btnHelp);
             this.pnlLaser.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlLaser.Location = new System.Drawing.Point(0, 0);
             this.pnlLaser.Name = "pnlLaser";
@@ -139,15 +139,15 @@ namespace LaserReceiverControlPanel
             this.lblXPDPower.TabIndex = 2;
             this.lblXPDPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // buttonX3
+            // btnHelp
             // 
-            this.buttonX3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonX3.Location = new System.Drawing.Point(450, 4);
-            this.buttonX3.Name = "buttonX3";
-            this.buttonX3.Size = new System.Drawing.Size(23, 21);
-            this.buttonX3.TabIndex = 3;
-            this.buttonX3.Text = "?";
-            this.buttonX3.Click += new System.EventHandler(this.buttonX3_Click);
+            this.btnHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnHelp.Location = new System.Drawing.Point(450, 4);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(23, 21);
+            this.btnHelp.TabIndex = 3;
+            this.btnHelp.Text = "?";
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // panelEx1
             // 
@@ -723,7 +723,7 @@ namespace LaserReceiverControlPanel
             this.btnReset.Size = new System.Drawing.Size(80, 23);
             this.btnReset.TabIndex = 14;
             this.btnReset.Text = "Reset";
-            this.btnReset.Click += new System.EventHandler(this.buttonX1_Click);
+            this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // errorProvider1
             // 

@@ -238,7 +238,7 @@ namespace LaserReceiverControlPanel
             }
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void btnReset_Click(object sender, EventArgs e)
         {
             ModulatorBiasControl.Reset();
             // Forces the next update to re-read the auto settings from the device after the reset.
@@ -278,10 +278,10 @@ namespace LaserReceiverControlPanel
             Cursor = Cursors.WaitCursor;
         }
 
-        private void buttonX3_Click(object sender, EventArgs e)
+        private void btnHelp_Click(object sender, EventArgs e)
         {
             helpComponent.StartPosition = FormStartPosition.Manual;
-            Point ptMainButtonScreenLocation = this.buttonX3.Location;
+            Point ptMainButtonScreenLocation = this.btnHelp.Location;
             // Places the help window 30 pixels to the right of the button.
             ptMainButtonScreenLocation.X += 30;
             helpComponent.Location = this.PointToScreen(ptMainButtonScreenLocation);
@@ -371,14 +371,14 @@ namespace LaserReceiverControlPanel
                 foreach (tributary key in am.TributarySettings.Keys)
                 {
                     TributarySetting ts = am.TributarySettings[key];
-                    char yToChar = am.GetYYTributary(key);
-                    ModulatorBiasControl.SetDesiredControlMode(yToChar, ts.ControlMode);
+                    char yyTributary = am.GetYYTributary(key);
+                    ModulatorBiasControl.SetDesiredControlMode(yyTributary, ts.ControlMode);
                     // Slope and a zero offset are sent only outside voltage control. In voltage
                     // mode the arm keeps its existing slope and offset.
                     if (ts.ControlMode != controlmode.VOLTAGE)
                     {
-                        ModulatorBiasControl.SetDesiredSlope(yToChar, ts.Slope);
-                        ModulatorBiasControl.SetDesiredOffset(yToChar, 0);
+                        ModulatorBiasControl.SetDesiredSlope(yyTributary, ts.Slope);
+                        ModulatorBiasControl.SetDesiredOffset(yyTributary, 0);
                     }
                 }
                 if (am.ResetNeeded)
@@ -403,15 +403,15 @@ namespace LaserReceiverControlPanel
             // Any text other than the three listed, including "No signal", maps to 0010.
             // SetAutoSlopeAndSignalType holds the reverse mapping and must stay in step with this
             // one.
-            if ((string)((ComboItem)comboBox.SelectedItem).Text == "Arbitrary")
+            if (((ComboItem)comboBox.SelectedItem).Text == "Arbitrary")
             {
                 return "0001";
             }
-            else if ((string)((ComboItem)comboBox.SelectedItem).Text == "Binary data signal")
+            else if (((ComboItem)comboBox.SelectedItem).Text == "Binary data signal")
             {
                 return "1000";
             }
-            else if ((string)((ComboItem)comboBox.SelectedItem).Text == "Multi-level data signal")
+            else if (((ComboItem)comboBox.SelectedItem).Text == "Multi-level data signal")
             {
                 return "0100";
             }
@@ -457,7 +457,7 @@ namespace LaserReceiverControlPanel
         {
             // No signal and Multi-level are limited to <500: the >500 box is forced off and
             // disabled. Checking >500 elsewhere switches the type to Binary.
-            if (((string)((ComboItem)cboXISignalType.SelectedItem).Text == "No signal") || ((string)((ComboItem)cboXISignalType.SelectedItem).Text == "Multi-level data signal"))
+            if ((((ComboItem)cboXISignalType.SelectedItem).Text == "No signal") || (((ComboItem)cboXISignalType.SelectedItem).Text == "Multi-level data signal"))
             {
                 chkXILT500.Checked = true;
                 chkXIGT500.Enabled = false;
@@ -470,7 +470,7 @@ namespace LaserReceiverControlPanel
 
         private void cboXQSignalType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (((string)((ComboItem)cboXQSignalType.SelectedItem).Text == "No signal") || ((string)((ComboItem)cboXQSignalType.SelectedItem).Text == "Multi-level data signal"))
+            if ((((ComboItem)cboXQSignalType.SelectedItem).Text == "No signal") || (((ComboItem)cboXQSignalType.SelectedItem).Text == "Multi-level data signal"))
             {
                 chkXQLT500.Checked = true;
                 chkXQGT500.Enabled = false;
@@ -483,7 +483,7 @@ namespace LaserReceiverControlPanel
 
         private void cboYISignalType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (((string)((ComboItem)cboYISignalType.SelectedItem).Text == "No signal") || ((string)((ComboItem)cboYISignalType.SelectedItem).Text == "Multi-level data signal"))
+            if ((((ComboItem)cboYISignalType.SelectedItem).Text == "No signal") || (((ComboItem)cboYISignalType.SelectedItem).Text == "Multi-level data signal"))
             {
                 chkYILT500.Checked = true;
                 chkYIGT500.Enabled = false;
@@ -496,7 +496,7 @@ namespace LaserReceiverControlPanel
 
         private void cboYQSignalType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (((string)((ComboItem)cboYQSignalType.SelectedItem).Text == "No signal") || ((string)((ComboItem)cboYQSignalType.SelectedItem).Text == "Multi-level data signal"))
+            if ((((ComboItem)cboYQSignalType.SelectedItem).Text == "No signal") || (((ComboItem)cboYQSignalType.SelectedItem).Text == "Multi-level data signal"))
             {
                 chkYQLT500.Checked = true;
                 chkYQGT500.Enabled = false;

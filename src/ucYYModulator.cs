@@ -90,7 +90,7 @@ namespace LaserReceiverControlPanel {
         private LabelX lblVoltageYI;
         private LabelX lblVoltageXQ;
         private LabelX lblVoltageXI;
-        private ButtonX buttonX3;
+        private ButtonX btnHelp;
         private ItemContainer itemContainer1;
         private CheckBoxItem checkBoxItem1;
         private ComboBoxItem comboBoxItem1;
@@ -381,7 +381,7 @@ namespace LaserReceiverControlPanel {
                 // Contains is case-sensitive, so only sldVoltageXP and sldVoltageYP match and get
                 // the wider offset range of -6000 to 6000. Renaming a slider changes which range
                 // it gets; the same test is repeated when loading actual values.
-                if (((Control)voltageSlider).Name.Contains("P")) {
+                if (voltageSlider.Name.Contains("P")) {
                     voltageSlider.Minimum = -6000;
                     voltageSlider.Maximum = 6000;
                     voltageSlider.Step = 10;
@@ -463,11 +463,11 @@ namespace LaserReceiverControlPanel {
             // voltage mode, and the value is divided by 100, so 250 sends 2.5 V. The text then
             // shows the setting stored in ModulatorSettings, not the slider position.
             if (!sbControlModeYQ.Value) {
-                ModulatorBiasControl.SetDesiredOffset('A', (double)sldVoltageYQ.Value);
+                ModulatorBiasControl.SetDesiredOffset('A', sldVoltageYQ.Value);
                 sldVoltageYQ.Text = string.Format("Offset {0}", ModulatorBiasControl.ModulatorSettings['A'].DesiredOffset);
 
             } else {
-                ModulatorBiasControl.SetDesiredVoltage('A', ((double)sldVoltageYQ.Value) / 100.0);
+                ModulatorBiasControl.SetDesiredVoltage('A', sldVoltageYQ.Value / 100.0);
                 sldVoltageYQ.Text = string.Format("Voltage {0} Volts", ModulatorBiasControl.ModulatorSettings['A'].DesiredVoltage);
             }
         }
@@ -476,10 +476,10 @@ namespace LaserReceiverControlPanel {
             if (updatingValues)
                 return;
             if (!sbControlModeYI.Value) {
-                ModulatorBiasControl.SetDesiredOffset('B', (double)sldVoltageYI.Value);
+                ModulatorBiasControl.SetDesiredOffset('B', sldVoltageYI.Value);
                 sldVoltageYI.Text = string.Format("Offset {0}", ModulatorBiasControl.ModulatorSettings['B'].DesiredOffset);
             } else {
-                ModulatorBiasControl.SetDesiredVoltage('B', ((double)sldVoltageYI.Value) / 100.0);
+                ModulatorBiasControl.SetDesiredVoltage('B', sldVoltageYI.Value / 100.0);
                 sldVoltageYI.Text = string.Format("Voltage {0} Volts", ModulatorBiasControl.ModulatorSettings['B'].DesiredVoltage);
             }
         }
@@ -488,10 +488,10 @@ namespace LaserReceiverControlPanel {
             if (updatingValues)
                 return;
             if (!sbControlModeYP.Value) {
-                ModulatorBiasControl.SetDesiredOffset('C', (double)sldVoltageYP.Value);
+                ModulatorBiasControl.SetDesiredOffset('C', sldVoltageYP.Value);
                 sldVoltageYP.Text = string.Format("Offset {0}", ModulatorBiasControl.ModulatorSettings['C'].DesiredOffset);
             } else {
-                ModulatorBiasControl.SetDesiredVoltage('C', ((double)sldVoltageYP.Value) / 100.0);
+                ModulatorBiasControl.SetDesiredVoltage('C', sldVoltageYP.Value / 100.0);
                 sldVoltageYP.Text = string.Format("Voltage {0} Volts", ModulatorBiasControl.ModulatorSettings['C'].DesiredVoltage);
             }
         }
@@ -500,10 +500,10 @@ namespace LaserReceiverControlPanel {
             if (updatingValues)
                 return;
             if (!sbControlModeXQ.Value) {
-                ModulatorBiasControl.SetDesiredOffset('D', (double)sldVoltageXQ.Value);
+                ModulatorBiasControl.SetDesiredOffset('D', sldVoltageXQ.Value);
                 sldVoltageXQ.Text = string.Format("Offset {0}", ModulatorBiasControl.ModulatorSettings['D'].DesiredOffset);
             } else {
-                ModulatorBiasControl.SetDesiredVoltage('D', ((double)sldVoltageXQ.Value) / 100.0);
+                ModulatorBiasControl.SetDesiredVoltage('D', sldVoltageXQ.Value / 100.0);
                 sldVoltageXQ.Text = string.Format("Voltage {0} Volts", ModulatorBiasControl.ModulatorSettings['D'].DesiredVoltage);
             }
         }
@@ -512,10 +512,10 @@ namespace LaserReceiverControlPanel {
             if (updatingValues)
                 return;
             if (!sbControlModeXI.Value) {
-                ModulatorBiasControl.SetDesiredOffset('E', (double)sldVoltageXI.Value);
+                ModulatorBiasControl.SetDesiredOffset('E', sldVoltageXI.Value);
                 sldVoltageXI.Text = string.Format("Offset {0}", ModulatorBiasControl.ModulatorSettings['E'].DesiredOffset);
             } else {
-                ModulatorBiasControl.SetDesiredVoltage('E', ((double)sldVoltageXI.Value) / 100.0);
+                ModulatorBiasControl.SetDesiredVoltage('E', sldVoltageXI.Value / 100.0);
                 sldVoltageXI.Text = string.Format("Voltage {0} Volts", ModulatorBiasControl.ModulatorSettings['E'].DesiredVoltage);
             }
         }
@@ -524,10 +524,10 @@ namespace LaserReceiverControlPanel {
             if (updatingValues)
                 return;
             if (!sbControlModeXP.Value) {
-                ModulatorBiasControl.SetDesiredOffset('F', (double)sldVoltageXP.Value);
+                ModulatorBiasControl.SetDesiredOffset('F', sldVoltageXP.Value);
                 sldVoltageXP.Text = string.Format("Offset {0}", ModulatorBiasControl.ModulatorSettings['F'].DesiredOffset);
             } else {
-                ModulatorBiasControl.SetDesiredVoltage('F', ((double)sldVoltageXP.Value) / 100.0);
+                ModulatorBiasControl.SetDesiredVoltage('F', sldVoltageXP.Value / 100.0);
                 sldVoltageXP.Text = string.Format("Voltage {0} Volts", ModulatorBiasControl.ModulatorSettings['F'].DesiredVoltage);
             }
         }
@@ -556,7 +556,7 @@ namespace LaserReceiverControlPanel {
                     voltageSlider.Value = (int)(ModulatorBiasControl.ModulatorSettings[modulator].ActualVoltage * 100.0);
                     voltageSlider.Text = string.Format("Voltage {0} Volts", ModulatorBiasControl.ModulatorSettings[modulator].ActualVoltage);
                 } else {
-                    if (((Control)voltageSlider).Name.Contains("P")) {
+                    if (voltageSlider.Name.Contains("P")) {
                         voltageSlider.Minimum = -6000;
                         voltageSlider.Maximum = 6000;
                         voltageSlider.Step = 10;
