@@ -266,7 +266,7 @@ namespace LaserReceiverControlPanel
             this.btnOK.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnOK.TabIndex = 12;
             this.btnOK.Text = "OK";
-            this.btnOK.Click += new System.EventHandler(this.btn_Click);
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // labelX9
             // 

@@ -19,7 +19,7 @@ namespace LaserReceiverControlPanel
             this.diYQNull.Value = parameters.YQNull;
             this.diYINull.Value = parameters.YINull;
             // The P-channel bias editors show and write the YPQuad and XPQuad fields; keep this
-            // load and the write in btn_Click paired.
+            // load and the write in btnOK_Click paired.
             this.diYPNull.Value = parameters.YPQuad;
 
             this.diXQNull.Value = parameters.XQNull;
@@ -39,7 +39,7 @@ namespace LaserReceiverControlPanel
         /// Wired to OK only; Cancel closes without writing, so the parameters keep their old
         /// values. Editor doubles are narrowed to float.
         /// </summary>
-        private void btn_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             calibrationParameters.YQNull = (float)this.diYQNull.Value;
             calibrationParameters.YINull = (float)this.diYINull.Value;
@@ -71,7 +71,7 @@ namespace LaserReceiverControlPanel
                 "InitialState.xml");
 
             // Only the editors change here; calibrationParameters is untouched until OK runs
-            // btn_Click.
+            // btnOK_Click.
             this.diYQNull.Value = cp.YQNull;
             this.diYINull.Value = cp.YINull;
             this.diYPNull.Value = cp.YPQuad;
