@@ -108,14 +108,14 @@ namespace LaserReceiverControlPanel
             modulatorDriverAmp.DriverAmpDefaultsRead = false;      // new limits
             // Keep the cursor that is in use now, so exactly that one is restored afterwards
             // rather than the default.
-            System.Windows.Forms.Cursor nextCursor = this.Cursor;
+            System.Windows.Forms.Cursor previousCursor = this.Cursor;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             // The loop ends when DriverAmpDefaultsRead reads true again, or after 20 seconds
             // without an answer. Until then the window handles no messages while it sleeps in 20 ms
             // steps.
             for (int waited = 0; !modulatorDriverAmp.DriverAmpDefaultsRead && waited < 20000; waited += 20)
                 System.Threading.Thread.Sleep(20);               // wait for new, correct limits in Driverdefaults
-            this.Cursor = nextCursor;
+            this.Cursor = previousCursor;
         }
 
         # endregion
