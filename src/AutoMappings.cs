@@ -191,12 +191,12 @@ namespace LaserReceiverControlPanel
                     (i & (1 << 2)) > 0 ? signalsize.gt500 : signalsize.lt500,
                     (i & (1 << 3)) > 0 ? signalsize.gt500 : signalsize.lt500);
 
-                // Each channel gives the digit "1" when its size equals enum value 0 and "0"
-                // otherwise. These digits fill the variable places in the key strings.
-                string xi = bits[i].xi == 0 ? "1" : "0";
-                string xq = bits[i].xq == 0 ? "1" : "0";
-                string yi = bits[i].yi == 0 ? "1" : "0";
-                string yq = bits[i].yq == 0 ? "1" : "0";
+                // Each channel gives the digit "1" when its size is gt500 and "0" otherwise. These
+                // digits fill the variable places in the key strings.
+                string xi = bits[i].xi == signalsize.gt500 ? "1" : "0";
+                string xq = bits[i].xq == signalsize.gt500 ? "1" : "0";
+                string yi = bits[i].yi == signalsize.gt500 ? "1" : "0";
+                string yq = bits[i].yq == signalsize.gt500 ? "1" : "0";
 
                 SerializableDictionary<tributary, TributarySetting> settings = new SerializableDictionary<tributary, TributarySetting>();
 
@@ -214,7 +214,7 @@ namespace LaserReceiverControlPanel
 
                     // This key is 4 + 1 + 15 = 20 binary digits. Every key string in this method
                     // must stay 20 digits long so that all keys use the same bit layout.
-                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "001000010000100", 2), new AutoMappings(bits[i].xi == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "001000010000100", 2), new AutoMappings(bits[i].xi == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 if (bits[i].xi == signalsize.lt500 && bits[i].yi == signalsize.lt500 && bits[i].yq == signalsize.lt500)
                 {
@@ -230,7 +230,7 @@ namespace LaserReceiverControlPanel
 
                     // The layout is 9 + 1 + 10 = 20 digits, with the xq digit in the varying
                     // place.
-                    autoMappingSettings.Add(Convert.ToUInt64("001001000" + xq + "0010000100", 2), new AutoMappings(bits[i].xq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("001001000" + xq + "0010000100", 2), new AutoMappings(bits[i].xq == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
 
                 if (bits[i].xi == signalsize.lt500 && bits[i].xq == signalsize.lt500 && bits[i].yq == signalsize.lt500)
@@ -245,7 +245,7 @@ namespace LaserReceiverControlPanel
 
                     // The layout is 14 + 1 + 5 = 20 digits, with the yi digit in the varying
                     // place.
-                    autoMappingSettings.Add(Convert.ToUInt64("00100001001000" + yi + "00100", 2), new AutoMappings(bits[i].yi == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("00100001001000" + yi + "00100", 2), new AutoMappings(bits[i].yi == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 if (bits[i].xi == signalsize.lt500 && bits[i].xq == signalsize.lt500 && bits[i].yi == signalsize.lt500)
                 {
@@ -258,7 +258,7 @@ namespace LaserReceiverControlPanel
                     settings.Add(tributary.yp, new TributarySetting(controlmode.bench, slope.gs));
 
                     // The layout is 19 + 1 = 20 digits, with the yq digit in the varying place.
-                    autoMappingSettings.Add(Convert.ToUInt64("0010000100001001000" + yq, 2), new AutoMappings(bits[i].yq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("0010000100001001000" + yq, 2), new AutoMappings(bits[i].yq == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
 
                 if (bits[i].yi == signalsize.lt500 && bits[i].yq == signalsize.lt500)
@@ -275,7 +275,7 @@ namespace LaserReceiverControlPanel
 
                     // Dictionary.Add throws if two entries produce the same key, so each key
                     // pattern must stay distinct across every block and every i.
-                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "1000" + xq + "0010000100", 2), new AutoMappings(bits[i].xi == 0 && bits[i].xq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "1000" + xq + "0010000100", 2), new AutoMappings(bits[i].xi == signalsize.gt500 && bits[i].xq == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 if (bits[i].xi == signalsize.lt500 && bits[i].xq == signalsize.lt500)
                 {
@@ -287,7 +287,7 @@ namespace LaserReceiverControlPanel
                     settings.Add(tributary.xp, new TributarySetting(controlmode.bench, slope.gs));
                     settings.Add(tributary.yp, new TributarySetting(controlmode.bincustom, slope.gs));
 
-                    autoMappingSettings.Add(Convert.ToUInt64("00100001001000" + yi + "1000" + yq, 2), new AutoMappings(bits[i].yi == 0 && bits[i].yq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("00100001001000" + yi + "1000" + yq, 2), new AutoMappings(bits[i].yi == signalsize.gt500 && bits[i].yq == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 if (bits[i].xq == signalsize.lt500 && bits[i].yq == signalsize.lt500)
                 {
@@ -299,7 +299,7 @@ namespace LaserReceiverControlPanel
                     settings.Add(tributary.xp, new TributarySetting(controlmode.bench, slope.gs));
                     settings.Add(tributary.yp, new TributarySetting(controlmode.bench, slope.gs));
 
-                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "001001000" + yi + "00100", 2), new AutoMappings(bits[i].xi == 0 && bits[i].yi == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "001001000" + yi + "00100", 2), new AutoMappings(bits[i].xi == signalsize.gt500 && bits[i].yi == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 if (bits[i].xi == signalsize.lt500 && bits[i].yi == signalsize.lt500)
                 {
@@ -311,7 +311,7 @@ namespace LaserReceiverControlPanel
                     settings.Add(tributary.xp, new TributarySetting(controlmode.bench, slope.gs));
                     settings.Add(tributary.yp, new TributarySetting(controlmode.bench, slope.gs));
 
-                    autoMappingSettings.Add(Convert.ToUInt64("001001000" + xq + "001001000" + yq, 2), new AutoMappings(bits[i].xq == 0 && bits[i].yq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("001001000" + xq + "001001000" + yq, 2), new AutoMappings(bits[i].xq == signalsize.gt500 && bits[i].yq == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 if (bits[i].xq == signalsize.lt500 && bits[i].yi == signalsize.lt500)
                 {
@@ -323,7 +323,7 @@ namespace LaserReceiverControlPanel
                     settings.Add(tributary.xp, new TributarySetting(controlmode.bench, slope.gs));
                     settings.Add(tributary.yp, new TributarySetting(controlmode.bench, slope.gs));
 
-                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "00100001001000" + yq, 2), new AutoMappings(bits[i].xi == 0 && bits[i].yq == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "00100001001000" + yq, 2), new AutoMappings(bits[i].xi == signalsize.gt500 && bits[i].yq == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 if (bits[i].xi == signalsize.lt500 && bits[i].yq == signalsize.lt500)
                 {
@@ -335,7 +335,7 @@ namespace LaserReceiverControlPanel
                     settings.Add(tributary.xp, new TributarySetting(controlmode.bench, slope.gs));
                     settings.Add(tributary.yp, new TributarySetting(controlmode.bench, slope.gs));
 
-                    autoMappingSettings.Add(Convert.ToUInt64("001001000" + xq + "1000" + yi + "00100", 2), new AutoMappings(bits[i].xq == 0 && bits[i].yi == 0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                    autoMappingSettings.Add(Convert.ToUInt64("001001000" + xq + "1000" + yi + "00100", 2), new AutoMappings(bits[i].xq == signalsize.gt500 && bits[i].yi == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 }
                 // This entry has no condition, so it is added for all 16 values of i. It is the
                 // only kind of entry with all six tributaries bincustom, which makes its
@@ -350,7 +350,7 @@ namespace LaserReceiverControlPanel
 
                 // The key joins four "1000" groups, each followed by one channel digit, for 4 × 5
                 // = 20 digits.
-                autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "1000" + xq + "1000" + yi + "1000" + yq, 2), new AutoMappings(bits[i].xi == 0 && bits[i].xq == 0 && bits[i].yi == 0 && bits[i].yq==0 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
+                autoMappingSettings.Add(Convert.ToUInt64("1000" + xi + "1000" + xq + "1000" + yi + "1000" + yq, 2), new AutoMappings(bits[i].xi == signalsize.gt500 && bits[i].xq == signalsize.gt500 && bits[i].yi == signalsize.gt500 && bits[i].yq == signalsize.gt500 ? modulatormode.antifade : modulatormode.SignalSquare, settings));
                 // The blocks from here on mirror the ones above, using "0100" instead of "1000" in
                 // the key prefixes. Their entries always use SignalSquare mode.
                 if (bits[i].xq == signalsize.lt500 && bits[i].yi == signalsize.lt500 && bits[i].yq == signalsize.lt500 )
