@@ -217,10 +217,10 @@ namespace LaserReceiverControlPanel
             this.dgvControllerConfig.RowTemplate.Height = 24;
             this.dgvControllerConfig.Size = new System.Drawing.Size(965, 526);
             this.dgvControllerConfig.TabIndex = 2;
-            this.dgvControllerConfig.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX1_CellContentClick);
+            this.dgvControllerConfig.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvControllerConfig_CellContentClick);
             this.dgvControllerConfig.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvControllerConfig_CellValueChanged);
             this.dgvControllerConfig.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewX1_DataError);
-            this.dgvControllerConfig.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX1_RowLeave);
+            this.dgvControllerConfig.RowLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvControllerConfig_RowLeave);
             this.dgvControllerConfig.KeyUp += new System.Windows.Forms.KeyEventHandler(this.dgvControllerConfig_KeyUp);
             // 
             // bsControllertype

@@ -131,8 +131,7 @@ namespace LaserReceiverControlPanel
                         // The value order must match the Controller table's column order. Adding a
                         // row can throw if a table constraint is broken, and the message below
                         // names an IP conflict as one possible cause.
-                        ControllerConfig.ControllerRow row =
-                          (ControllerConfig.ControllerRow)controllerConfig.Tables["Controller"].Rows.Add(new object[] { e.MacAddress.MACAddress, controllerItemDisplay, defaultControllerItemDisplay, e.MacAddress.IPAddress, e.MacAddress.newParameters.Use_dhcp, e.MacAddress.newParameters.GatewayAsString, e.MacAddress.newParameters.NetmaskAsString, ControllerTypeFromID(e.MacAddress.ID_String), autoStart });
+                        controllerConfig.Tables["Controller"].Rows.Add(new object[] { e.MacAddress.MACAddress, controllerItemDisplay, defaultControllerItemDisplay, e.MacAddress.IPAddress, e.MacAddress.newParameters.Use_dhcp, e.MacAddress.newParameters.GatewayAsString, e.MacAddress.newParameters.NetmaskAsString, ControllerTypeFromID(e.MacAddress.ID_String), autoStart });
                     }
                     catch (Exception ex)
                     {
@@ -256,7 +255,7 @@ namespace LaserReceiverControlPanel
             e.Cancel = true;
         }
 
-        private void dataGridViewX1_RowLeave(object sender, DataGridViewCellEventArgs e)
+        private void dgvControllerConfig_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
             // Clears the row error when the user moves off the row.
             dgvControllerConfig.Rows[e.RowIndex].ErrorText = "";
@@ -271,7 +270,7 @@ namespace LaserReceiverControlPanel
         {
         }
 
-        private void dataGridViewX1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvControllerConfig_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (dgvControllerConfig.Columns[e.ColumnIndex].Name == "btnSetValues")
             {
@@ -384,7 +383,7 @@ namespace LaserReceiverControlPanel
 
         private void dgvControllerConfig_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 9)  // Controller Type field has changed.
+            if (e.ColumnIndex == ControllerType.Index)  // Controller Type field has changed.
             {
                 if (e.RowIndex >= 0)
                 {
