@@ -158,7 +158,7 @@ namespace LaserReceiverControlPanel
         }
         #endregion
         #region Events
-        private void btnConnect_Click(object sender, EventArgs e)
+        private void btnControllerOnOff_Click(object sender, EventArgs e)
         {
             // Lime is set only when the status is running, so a click disconnects only from that
             // state; every other colour, including connecting and connected, starts a new connect.
@@ -388,7 +388,7 @@ namespace LaserReceiverControlPanel
             this.btnControllerOnOff.TabIndex = 71;
             this.btnControllerOnOff.Text = "Offline";
             this.btnControllerOnOff.UseVisualStyleBackColor = false;
-            this.btnControllerOnOff.Click += new System.EventHandler(this.btnConnect_Click);
+            this.btnControllerOnOff.Click += new System.EventHandler(this.btnControllerOnOff_Click);
             // ssMain
             this.ssMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tslblInterlockLabel,

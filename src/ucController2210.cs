@@ -37,7 +37,7 @@ namespace LaserReceiverControlPanel
             this.numberOfLasers = Convert.ToByte(config.Tables["ControllerType"].Rows.Find(controllerType)["MaxLasers"]);
             // The controller gets the array reference before the settings are read; it sees the
             // later values only if it keeps that reference.
-            controller = new LaserController2210(name, controllerType, macAddress, ipAddress, (int)numberOfLasers, "", polarizerConfiguration, false);
+            controller = new LaserController2210(name, controllerType, macAddress, ipAddress, numberOfLasers, "", polarizerConfiguration, false);
             //read the polarization from the settings
             if (Properties.Settings.Default.PolarizationConfiguration[0] == 'A')
             {

@@ -57,7 +57,7 @@ namespace LaserReceiverControlPanel
             this.AddReceiver();
             this.pnlController.Controls.Add(this.ssMain);
             Receiver.LaserController = this.Controller;
-            this.AddLaserControls((byte)(numberOfLasers));
+            this.AddLaserControls(numberOfLasers);
             this.AddAutoAdjustmentControl();
             // Auto adjustment starts off and is turned on at the first running status, and only if
             // a reference laser exists.

@@ -46,7 +46,7 @@ namespace LaserReceiverControlPanel
 
             this.numberOfLasers = Convert.ToByte(config.Tables["ControllerType"].Rows.Find(controllerType)["MaxLasers"]);
             controller = new LaserController42xx(name, controllerType, macAddress, ipAddress,
-                (int)numberOfLasers, "", false,
+                numberOfLasers, "", false,
                 Convert.ToDouble(config.Tables["ControllerType"].Rows.Find(controllerType)["minimumPhotoCurrent"]),
                 Convert.ToDouble(config.Tables["ControllerType"].Rows.Find(controllerType)["maximumPhotoCurrent"]),
                 Convert.ToDouble(config.Tables["ControllerType"].Rows.Find(controllerType)["criticalPhotoCurrent"]),

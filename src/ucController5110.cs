@@ -71,7 +71,7 @@ namespace LaserReceiverControlPanel
             }
         }
 
-        protected void DACDataUpdate(object stender, DACStatusEventArgs e)
+        protected void DACDataUpdate(object sender, DACStatusEventArgs e)
         {
             Transmitter.UpdateValue(e.DACNum, e.Value);
         }

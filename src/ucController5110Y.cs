@@ -125,7 +125,7 @@ namespace LaserReceiverControlPanel
             // Only laser index 2 is created, and it is placed in the top-left cell.
             for (byte j = 2; j < 3; j++)
             {
-                laserControls.Add(j, new ucLaser((LaserControllerBase)Controller, j, macAddress, config, false, System.Drawing.Color.DarkRed));
+                laserControls.Add(j, new ucLaser(Controller, j, macAddress, config, false, System.Drawing.Color.DarkRed));
                 this.pnlController.Controls.Add(this.laserControls[j]); ;
                 this.laserControls[j].Connected = false;
                 this.laserControls[j].Enabled = false; ;
@@ -281,7 +281,7 @@ namespace LaserReceiverControlPanel
                     {
                         modulator.CalibrationCompleted(e.Status);
                     }
-                    dgvStatus.Rows.Add(((ControllerBase)controller).DeviceName, "Information", e.Message);
+                    dgvStatus.Rows.Add(controller.DeviceName, "Information", e.Message);
                 }
             }
             else
@@ -292,24 +292,24 @@ namespace LaserReceiverControlPanel
                 tsslWarningBox.Visible = true;
 
                 if (!string.IsNullOrEmpty(e.Message))
-                    dgvStatus.Rows.Add(((ControllerBase)controller).DeviceName, "Information", e.Message);
+                    dgvStatus.Rows.Add(controller.DeviceName, "Information", e.Message);
             }
         }
 
         /// <summary>
         /// Always called on the UI thread through BeginInvoke from the status-changed handler.
         /// </summary>
-        protected void ModulatorDataUpdate(object stender, ModulatorStatusEventArgs e)
+        protected void ModulatorDataUpdate(object sender, ModulatorStatusEventArgs e)
         {
             modulator.UpdateValues();
         }
 
-        protected void BiasAmplifierDataUpdate(object stender, ModulatorDriverAmpStatusEventArgs e)
+        protected void BiasAmplifierDataUpdate(object sender, ModulatorDriverAmpStatusEventArgs e)
         {
             modulatorDriverAmp.UpdateValues();
         }
 
-        private void btnConnect_Click(object sender, EventArgs e)
+        private void btnControllerOnOff_Click(object sender, EventArgs e)
         {
             // The button's Lime back colour is taken to mean connected, so clicking it
             // disconnects; any other colour connects.

@@ -19,7 +19,7 @@ namespace LaserReceiverControlPanel
         }
 
         public ucController5110Y_1(string name, string macAddress, string ipAddress, controllertype controllerType, ControllerConfig config, DataGridView dgvStatus, bool autoStart)
-            : base(name, macAddress, ipAddress, controllerType, config, dgvStatus, false, (CalibrationParameters)null, autoStart)
+            : base(name, macAddress, ipAddress, controllerType, config, dgvStatus, false, null, autoStart)
         {
         }
 
@@ -172,13 +172,13 @@ namespace LaserReceiverControlPanel
 
         }
 
-        protected void ModulatorDataUpdate(object stender, ModulatorStatusEventArgs e)
+        protected void ModulatorDataUpdate(object sender, ModulatorStatusEventArgs e)
         {
             // Relies on AddModulator having run first, otherwise modulator is null.
             modulator.UpdateValues();
         }
 
-        private void btnConnect_Click(object sender, EventArgs e)
+        private void btnControllerOnOff_Click(object sender, EventArgs e)
         {
             // The button colour is used as the connection state: lime means connected, so a click
             // disconnects.

@@ -465,9 +465,9 @@ namespace LaserReceiverControlPanel
         /// <summary>
         /// Sets the default values received for the laser controls after they've been connected.
         /// </summary>
-        /// <param name="stender">The sender of this message</param>
+        /// <param name="sender">The sender of this message</param>
         /// <param name="e">Event args (which contain the laser number)</param>
-        protected void SetDefaultValues(object stender, LaserStatusEventArgs e)
+        protected void SetDefaultValues(object sender, LaserStatusEventArgs e)
         {
             // default values for that laser control have been recorded
             // update the gui accordingly
@@ -498,9 +498,9 @@ namespace LaserReceiverControlPanel
         /// <summary>
         /// Passes the information off to the laser control.
         /// </summary>
-        /// <param name="stender"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        protected void LaserDataUpdate(object stender, LaserStatusEventArgs e)
+        protected void LaserDataUpdate(object sender, LaserStatusEventArgs e)
         {
             if (e.Laser.IsPresent == true && Controller.Status == ControllerStatus.running)
             {
@@ -513,7 +513,7 @@ namespace LaserReceiverControlPanel
 
         #region Custom Event Handling
 
-        private void btnConnect_Click(object sender, EventArgs e)
+        private void btnControllerOnOff_Click(object sender, EventArgs e)
         {
             // Connection state is read from the button colour set by the base status handling.
             if (this.btnControllerOnOff.BackColor == Color.Lime)

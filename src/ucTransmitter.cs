@@ -65,13 +65,13 @@ namespace LaserReceiverControlPanel
             // dacNum other than 0, 1 or 2 is ignored.
             switch (dacNum)
             {
-                case (byte)0:
+                case 0:
                     CheckDACValue(sldrDAC0, value);
                     break;
-                case (byte)1:
+                case 1:
                     CheckDACValue(sldrDAC1, value);
                     break;
-                case (byte)2:
+                case 2:
                     CheckDACValue(sldrDAC2, value);
                     break;
             }
