@@ -162,11 +162,10 @@ namespace LaserReceiverControlPanel
             if (Transmitter.Controller.ModulatorBiasControl == null) return double.NaN;
             // The photodiode input power is divided by 0.9 and converted to dB. A reading of 0
             // gives negative infinity.
-            var x = 10 * Math.Log10(Math.Abs(Transmitter.Controller.ModulatorBiasControl.ActualPDInputPower / .9));
+            var opticalPower = 10 * Math.Log10(Math.Abs(Transmitter.Controller.ModulatorBiasControl.ActualPDInputPower / .9));
             // The driver amp adjustment is stored in hundredths of a dB. For example, 150 adds
             // 1.5.
-            var temp = x + Transmitter.Controller.ModulatorDriverAmp.ActualRaltaVioPowerAdjustment / 100.0;
-            return temp;
+            return opticalPower + Transmitter.Controller.ModulatorDriverAmp.ActualRaltaVioPowerAdjustment / 100.0;
         }
         public double GetOpticalPowerAdjustment()
         {
