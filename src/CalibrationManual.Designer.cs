@@ -4,7 +4,7 @@ namespace LaserReceiverControlPanel
 	{
 		private System.ComponentModel.IContainer components = null;
 		private DevComponents.DotNetBar.PanelEx panelEx1;
-		private DevComponents.DotNetBar.ButtonX buttonX1;
+		private DevComponents.DotNetBar.ButtonX btnCancel;
 		private DevComponents.Editors.DoubleInput diYPVpi;
 		private DevComponents.Editors.DoubleInput diYQVpi;
 		private DevComponents.Editors.DoubleInput diYIVpi;
@@ -51,7 +51,7 @@ namespace LaserReceiverControlPanel
 		{
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.btnRestoreInitialValues = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.btnCancel = new DevComponents.DotNetBar.ButtonX();
             this.diYPVpi = new DevComponents.Editors.DoubleInput();
             this.diYQVpi = new DevComponents.Editors.DoubleInput();
             this.diYIVpi = new DevComponents.Editors.DoubleInput();
@@ -93,7 +93,7 @@ namespace LaserReceiverControlPanel
             this.panelEx1.CanvasColor = System.Drawing.SystemColors.Control;
             this.panelEx1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.panelEx1.Controls.Add(this.btnRestoreInitialValues);
-            this.panelEx1.Controls.Add(this.buttonX1);
+            this.panelEx1.Controls.Add(this.btnCancel);
             this.panelEx1.Controls.Add(this.diYPVpi);
             this.panelEx1.Controls.Add(this.diYQVpi);
             this.panelEx1.Controls.Add(this.diYIVpi);
@@ -141,17 +141,17 @@ namespace LaserReceiverControlPanel
             this.btnRestoreInitialValues.Text = "Restore Initial Values";
             this.btnRestoreInitialValues.Click += new System.EventHandler(this.btnRestoreInitialValues_Click);
             // 
-            // buttonX1
+            // btnCancel
             // 
-            this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
-            this.buttonX1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonX1.Location = new System.Drawing.Point(559, 53);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new System.Drawing.Size(113, 23);
-            this.buttonX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX1.TabIndex = 13;
-            this.buttonX1.Text = "Cancel";
+            this.btnCancel.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnCancel.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(559, 53);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(113, 23);
+            this.btnCancel.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnCancel.TabIndex = 13;
+            this.btnCancel.Text = "Cancel";
             // 
             // diYPVpi
             // 
