@@ -15,7 +15,7 @@ namespace LaserReceiverControlPanel.Tests
     public partial class ControllerPanelTests
     {
         // Job 7: emission, channel and power set in the laser panel reach the laser and come back;
-        // a typed power keeps its fraction.
+        // a typed power keeps its fraction, and one typed as a single keystroke is taken too.
         [Fact]
         public void LaserPanelSetsEmissionChannelAndPowerAndShowsThemBack()
         {
@@ -43,6 +43,12 @@ namespace LaserReceiverControlPanel.Tests
                 typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(power, true);
                 Field<NumericUpDown>(panel, "nudChannel").Focus();
                 Assert.True(Ui.WaitUntil(() => laser.ActualPower == 11.5 && power.Text == "11.5"), power.Text);
+
+                // One keystroke, then the box is left: the text box's own change is the only edit.
+                power.Focus();
+                power.Controls.OfType<TextBox>().Single().Text = "8";
+                Field<NumericUpDown>(panel, "nudChannel").Focus();
+                Assert.True(Ui.WaitUntil(() => laser.ActualPower == 8 && power.Text == "8.0"), power.Text);
             }
         }
 

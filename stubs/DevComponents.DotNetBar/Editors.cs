@@ -131,6 +131,16 @@ namespace DevComponents.Editors
             base.OnValueChanged(e);
         }
 
+        /// <summary>
+        /// Mono's NumericUpDown leaves ChangingText set when a rewrite leaves the text as it was,
+        /// as ShowDecimals' does; the user's next keystroke would then not count as an edit.
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
+
         private void ShowDecimals()
         {
             if (displayFormat == null)
